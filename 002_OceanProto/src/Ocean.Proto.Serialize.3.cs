@@ -1,5 +1,3 @@
-using OceanGS.Enums;
-using OceanGS.Structures;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;

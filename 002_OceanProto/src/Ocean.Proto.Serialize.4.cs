@@ -12,7 +12,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case GetGuildInfo.Opcode.OP_GetGuildInfo:
+                case GetGuildInfo.Opcode.OPCODE:
                     ProtoWriter.WriteInt32(0xa2, dest);
                     break;
                 default:
@@ -28,7 +28,7 @@ namespace Ocean.Proto
             switch (num)
             {
                 case 0xa2:
-                    return GetGuildInfo.Opcode.OP_GetGuildInfo;
+                    return GetGuildInfo.Opcode.OPCODE;
             }
             source.ThrowEnumException(typeof(GetGuildInfo.Opcode), num);
             return opcode;
@@ -70,7 +70,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case GetMatchmakingParams.Opcode.OP_GetMatchmakingParams:
+                case GetMatchmakingParams.Opcode.OPCODE:
                     ProtoWriter.WriteInt32(0x138d, dest);
                     break;
                 default:
@@ -86,7 +86,7 @@ namespace Ocean.Proto
             switch (num)
             {
                 case 0x138d:
-                    return GetMatchmakingParams.Opcode.OP_GetMatchmakingParams;
+                    return GetMatchmakingParams.Opcode.OPCODE;
             }
             source.ThrowEnumException(typeof(GetMatchmakingParams.Opcode), num);
             return opcode;
@@ -146,7 +146,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case GetPlayerProfile.Opcode.OP_GetPlayerProfile:
+                case GetPlayerProfile.Opcode.OPCODE:
                     ProtoWriter.WriteInt32(0xb9, dest);
                     break;
                 default:
@@ -162,7 +162,7 @@ namespace Ocean.Proto
             switch (num)
             {
                 case 0xb9:
-                    return GetPlayerProfile.Opcode.OP_GetPlayerProfile;
+                    return GetPlayerProfile.Opcode.OPCODE;
             }
             source.ThrowEnumException(typeof(GetPlayerProfile.Opcode), num);
             return opcode;
@@ -178,39 +178,39 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (error)
             {
-                case GroupError.Code.GROUP_ERROR_OK:
+                case GroupError.Code.NAME_TAKEN:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_UNKNOWN:
+                case GroupError.Code.SERVICE_UNAVAILABLE:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_JOINED_ANOTHER_GROUP:
+                case GroupError.Code.ALREADY_IN_GROUP:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NOT_FOUND:
+                case GroupError.Code.VALIDATION_FAILED:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NOT_OWNER:
+                case GroupError.Code.INSUFFICIENT_CURRENCY:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NOT_MEMBER:
+                case GroupError.Code.NO_GROUP:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NOT_OFFICER:
+                case GroupError.Code.UNKNOWN:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NO_SPACE:
+                case GroupError.Code.DUPLICATE_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_RATE_LIMIT:
+                case GroupError.Code.DUPLICATE_INVITE:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
 
@@ -250,39 +250,39 @@ namespace Ocean.Proto
                         switch (num2)
                         {
                             case 0:
-                                code = GroupError.Code.GROUP_ERROR_OK;
+                                code = GroupError.Code.NAME_TAKEN;
                                 break;
 
                             case 1:
-                                code = GroupError.Code.GROUP_ERROR_UNKNOWN;
+                                code = GroupError.Code.SERVICE_UNAVAILABLE;
                                 break;
 
                             case 2:
-                                code = GroupError.Code.GROUP_ERROR_JOINED_ANOTHER_GROUP;
+                                code = GroupError.Code.ALREADY_IN_GROUP;
                                 break;
 
                             case 3:
-                                code = GroupError.Code.GROUP_ERROR_NOT_FOUND;
+                                code = GroupError.Code.VALIDATION_FAILED;
                                 break;
 
                             case 4:
-                                code = GroupError.Code.GROUP_ERROR_NOT_OWNER;
+                                code = GroupError.Code.INSUFFICIENT_CURRENCY;
                                 break;
 
                             case 5:
-                                code = GroupError.Code.GROUP_ERROR_NOT_MEMBER;
+                                code = GroupError.Code.NO_GROUP;
                                 break;
 
                             case 6:
-                                code = GroupError.Code.GROUP_ERROR_NOT_OFFICER;
+                                code = GroupError.Code.UNKNOWN;
                                 break;
 
                             case 7:
-                                code = GroupError.Code.GROUP_ERROR_NO_SPACE;
+                                code = GroupError.Code.DUPLICATE_JOIN_REQUEST;
                                 break;
 
                             case 8:
-                                code = GroupError.Code.GROUP_ERROR_RATE_LIMIT;
+                                code = GroupError.Code.DUPLICATE_INVITE;
                                 break;
 
                             default:
@@ -331,39 +331,39 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case GroupError.Code.GROUP_ERROR_OK:
+                case GroupError.Code.NAME_TAKEN:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_UNKNOWN:
+                case GroupError.Code.SERVICE_UNAVAILABLE:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_JOINED_ANOTHER_GROUP:
+                case GroupError.Code.ALREADY_IN_GROUP:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NOT_FOUND:
+                case GroupError.Code.VALIDATION_FAILED:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NOT_OWNER:
+                case GroupError.Code.INSUFFICIENT_CURRENCY:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NOT_MEMBER:
+                case GroupError.Code.NO_GROUP:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NOT_OFFICER:
+                case GroupError.Code.UNKNOWN:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_NO_SPACE:
+                case GroupError.Code.DUPLICATE_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
 
-                case GroupError.Code.GROUP_ERROR_RATE_LIMIT:
+                case GroupError.Code.DUPLICATE_INVITE:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
 
@@ -380,31 +380,31 @@ namespace Ocean.Proto
             switch (num)
             {
                 case 0:
-                    return GroupError.Code.GROUP_ERROR_OK;
+                    return GroupError.Code.NAME_TAKEN;
 
                 case 1:
-                    return GroupError.Code.GROUP_ERROR_UNKNOWN;
+                    return GroupError.Code.SERVICE_UNAVAILABLE;
 
                 case 2:
-                    return GroupError.Code.GROUP_ERROR_JOINED_ANOTHER_GROUP;
+                    return GroupError.Code.ALREADY_IN_GROUP;
 
                 case 3:
-                    return GroupError.Code.GROUP_ERROR_NOT_FOUND;
+                    return GroupError.Code.VALIDATION_FAILED;
 
                 case 4:
-                    return GroupError.Code.GROUP_ERROR_NOT_OWNER;
+                    return GroupError.Code.INSUFFICIENT_CURRENCY;
 
                 case 5:
-                    return GroupError.Code.GROUP_ERROR_NOT_MEMBER;
+                    return GroupError.Code.NO_GROUP;
 
                 case 6:
-                    return GroupError.Code.GROUP_ERROR_NOT_OFFICER;
+                    return GroupError.Code.UNKNOWN;
 
                 case 7:
-                    return GroupError.Code.GROUP_ERROR_NO_SPACE;
+                    return GroupError.Code.DUPLICATE_JOIN_REQUEST;
 
                 case 8:
-                    return GroupError.Code.GROUP_ERROR_RATE_LIMIT;
+                    return GroupError.Code.DUPLICATE_INVITE;
             }
             source.ThrowEnumException(typeof(GroupError.Code), num);
             return code;
@@ -415,7 +415,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case GroupError.Opcode.OP_GroupError:
+                case GroupError.Opcode.OPCODE:
                     ProtoWriter.WriteInt32(0x76, dest);
                     break;
                 default:
@@ -431,7 +431,7 @@ namespace Ocean.Proto
             switch (num)
             {
                 case 0x76:
-                    return GroupError.Opcode.OP_GroupError;
+                    return GroupError.Opcode.OPCODE;
             }
             source.ThrowEnumException(typeof(GroupError.Opcode), num);
             return opcode;
@@ -656,7 +656,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case GroupInfo.Opcode.OP_GroupInfo:
+                case GroupInfo.Opcode.OPCODE:
                     ProtoWriter.WriteInt32(0x72, dest);
                     break;
                 default:
@@ -672,7 +672,7 @@ namespace Ocean.Proto
             switch (num)
             {
                 case 0x72:
-                    return GroupInfo.Opcode.OP_GroupInfo;
+                    return GroupInfo.Opcode.OPCODE;
             }
             source.ThrowEnumException(typeof(GroupInfo.Opcode), num);
             return opcode;
@@ -745,7 +745,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case GroupMembership.Opcode.OP_GroupMembership:
+                case GroupMembership.Opcode.OPCODE:
                     ProtoWriter.WriteInt32(0xc3, dest);
                     break;
                 default:
@@ -761,7 +761,7 @@ namespace Ocean.Proto
             switch (num)
             {
                 case 0xc3:
-                    return GroupMembership.Opcode.OP_GroupMembership;
+                    return GroupMembership.Opcode.OPCODE;
             }
             source.ThrowEnumException(typeof(GroupMembership.Opcode), num);
             return opcode;

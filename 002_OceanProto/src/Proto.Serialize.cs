@@ -228,7 +228,7 @@ namespace Ocean.Proto {
         private static void Write(Resources.Opcode value, global::ProtoBuf.ProtoWriter writer) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case Resources.Opcode.RESOURCES:
+                case Resources.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
                 default:
@@ -242,7 +242,7 @@ namespace Ocean.Proto {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
                 case 24:
-                    result = Resources.Opcode.RESOURCES;
+                    result = Resources.Opcode.OPCODE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(Resources.Opcode), rawValue);
@@ -331,7 +331,7 @@ namespace Ocean.Proto {
         private static void Write(RespecTalents.Opcode value, global::ProtoBuf.ProtoWriter writer) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case RespecTalents.Opcode.RESPEC_TALENTS:
+                case RespecTalents.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(156, writer);
                     break;
                 default:
@@ -345,7 +345,7 @@ namespace Ocean.Proto {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
                 case 156:
-                    result = RespecTalents.Opcode.RESPEC_TALENTS;
+                    result = RespecTalents.Opcode.OPCODE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(RespecTalents.Opcode), rawValue);
@@ -410,7 +410,7 @@ namespace Ocean.Proto {
         private static void Write(RopeDestroyed.Opcode value, global::ProtoBuf.ProtoWriter writer) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case RopeDestroyed.Opcode.ROPE_DESTROYED:
+                case RopeDestroyed.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                     break;
                 default:
@@ -424,7 +424,7 @@ namespace Ocean.Proto {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
                 case 62:
-                    result = RopeDestroyed.Opcode.ROPE_DESTROYED;
+                    result = RopeDestroyed.Opcode.OPCODE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(RopeDestroyed.Opcode), rawValue);
@@ -489,7 +489,7 @@ namespace Ocean.Proto {
         private static void Write(SalvagePerk.Opcode value, global::ProtoBuf.ProtoWriter writer) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case SalvagePerk.Opcode.SALVAGE_PERK:
+                case SalvagePerk.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                     break;
                 default:
@@ -503,7 +503,7 @@ namespace Ocean.Proto {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
                 case 64:
-                    result = SalvagePerk.Opcode.SALVAGE_PERK;
+                    result = SalvagePerk.Opcode.OPCODE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(SalvagePerk.Opcode), rawValue);
@@ -556,7 +556,7 @@ namespace Ocean.Proto {
         private static void Write(SalvageResult.Opcode value, global::ProtoBuf.ProtoWriter writer) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case SalvageResult.Opcode.SALVAGE_RESULT:
+                case SalvageResult.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                     break;
                 default:
@@ -570,7 +570,7 @@ namespace Ocean.Proto {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
                 case 71:
-                    result = SalvageResult.Opcode.SALVAGE_RESULT;
+                    result = SalvageResult.Opcode.OPCODE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(SalvageResult.Opcode), rawValue);
@@ -586,10 +586,10 @@ namespace Ocean.Proto {
             ServerMaintenance.Scope scope = obj.scope;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (scope) {
-                case ServerMaintenance.Scope.IDENTITY:
+                case ServerMaintenance.Scope.Global:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ServerMaintenance.Scope.CONSOLE:
+                case ServerMaintenance.Scope.Realtime:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -634,10 +634,10 @@ namespace Ocean.Proto {
                         int scopeValue = reader.ReadInt32();
                         switch (scopeValue) {
                             case 0:
-                                scope = ServerMaintenance.Scope.IDENTITY;
+                                scope = ServerMaintenance.Scope.Global;
                                 break;
                             case 1:
-                                scope = ServerMaintenance.Scope.CONSOLE;
+                                scope = ServerMaintenance.Scope.Realtime;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(ServerMaintenance.Scope), scopeValue);
@@ -714,7 +714,7 @@ namespace Ocean.Proto {
         private static void Write(ScheduleServerMaintenance.Opcode value, global::ProtoBuf.ProtoWriter writer) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case ScheduleServerMaintenance.Opcode.SCHEDULE_SERVER_MAINTENANCE:
+                case ScheduleServerMaintenance.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
                     break;
                 default:
@@ -728,7 +728,7 @@ namespace Ocean.Proto {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
                 case 5003:
-                    result = ScheduleServerMaintenance.Opcode.SCHEDULE_SERVER_MAINTENANCE;
+                    result = ScheduleServerMaintenance.Opcode.OPCODE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(ScheduleServerMaintenance.Opcode), rawValue);
@@ -796,7 +796,7 @@ namespace Ocean.Proto {
         private static void Write(SelectedWeapon.Opcode value, global::ProtoBuf.ProtoWriter writer) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case SelectedWeapon.Opcode.SELECTED_WEAPON:
+                case SelectedWeapon.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(176, writer);
                     break;
                 default:
@@ -810,7 +810,7 @@ namespace Ocean.Proto {
             int rawValue = reader.ReadInt32();
             switch (rawValue) {
                 case 176:
-                    result = SelectedWeapon.Opcode.SELECTED_WEAPON;
+                    result = SelectedWeapon.Opcode.OPCODE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(SelectedWeapon.Opcode), rawValue);

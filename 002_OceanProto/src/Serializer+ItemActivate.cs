@@ -224,7 +224,7 @@ namespace Ocean.Proto
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value)
 			{
-			case Ocean.Proto.ItemActivate.Opcode.OpcodeItemActivate:
+			case Ocean.Proto.ItemActivate.Opcode.OPCODE:
 				ProtoWriter.WriteInt32(43, dest);
 				break;
 			default:
@@ -239,7 +239,7 @@ namespace Ocean.Proto
 			int num = source.ReadInt32();
 			if (num == 43)
 			{
-				result = Ocean.Proto.ItemActivate.Opcode.OpcodeItemActivate;
+				result = Ocean.Proto.ItemActivate.Opcode.OPCODE;
 			}
 			else
 			{

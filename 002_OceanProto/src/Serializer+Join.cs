@@ -135,7 +135,7 @@ namespace Ocean.Proto
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value)
 			{
-			case Join.Opcode.OpcodeUserJoin:
+			case Join.Opcode.OPCODE:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
 			default:
@@ -150,7 +150,7 @@ namespace Ocean.Proto
 			int num = source.ReadInt32();
 			if (num == 6)
 			{
-				result = Join.Opcode.OpcodeUserJoin;
+				result = Join.Opcode.OPCODE;
 			}
 			else
 			{

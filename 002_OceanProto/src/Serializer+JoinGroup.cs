@@ -64,7 +64,7 @@ namespace Ocean.Proto
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value)
 			{
-			case JoinGroup.Opcode.OpcodeGroupJoin:
+			case JoinGroup.Opcode.OPCODE:
 				ProtoWriter.WriteInt32(168, dest);
 				break;
 			default:
@@ -79,7 +79,7 @@ namespace Ocean.Proto
 			int num = source.ReadInt32();
 			if (num == 168)
 			{
-				result = JoinGroup.Opcode.OpcodeGroupJoin;
+				result = JoinGroup.Opcode.OPCODE;
 			}
 			else
 			{

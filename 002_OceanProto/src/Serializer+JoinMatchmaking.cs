@@ -42,7 +42,7 @@ namespace Ocean.Proto
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value)
 			{
-			case JoinMatchmaking.Opcode.OpcodeMatchmakingJoin:
+			case JoinMatchmaking.Opcode.OPCODE:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
 			default:
@@ -57,7 +57,7 @@ namespace Ocean.Proto
 			int num = source.ReadInt32();
 			if (num == 10)
 			{
-				result = JoinMatchmaking.Opcode.OpcodeMatchmakingJoin;
+				result = JoinMatchmaking.Opcode.OPCODE;
 			}
 			else
 			{

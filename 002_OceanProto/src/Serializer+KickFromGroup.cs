@@ -125,7 +125,7 @@ namespace Ocean.Proto
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value)
 			{
-			case KickFromGroup.Opcode.OpcodeKickFromGroup:
+			case KickFromGroup.Opcode.OPCODE:
 				ProtoWriter.WriteInt32(166, dest);
 				break;
 			default:
@@ -140,7 +140,7 @@ namespace Ocean.Proto
 			int num = source.ReadInt32();
 			if (num == 166)
 			{
-				result = KickFromGroup.Opcode.OpcodeKickFromGroup;
+				result = KickFromGroup.Opcode.OPCODE;
 			}
 			else
 			{

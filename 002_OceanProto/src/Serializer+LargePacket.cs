@@ -105,7 +105,7 @@ namespace Ocean.Proto
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value)
 			{
-			case Ocean.Proto.LargePacket.Opcode.OpcodeLargePacketStart:
+			case Ocean.Proto.LargePacket.Opcode.OPCODE:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
 			default:
@@ -120,7 +120,7 @@ namespace Ocean.Proto
 			int num = source.ReadInt32();
 			if (num == 107)
 			{
-				result = Ocean.Proto.LargePacket.Opcode.OpcodeLargePacketStart;
+				result = Ocean.Proto.LargePacket.Opcode.OPCODE;
 			}
 			else
 			{

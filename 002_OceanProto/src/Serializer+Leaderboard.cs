@@ -18,13 +18,13 @@ namespace Ocean.Proto
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value2)
 			{
-			case Leaderboard.Type.TypeUser:
+			case Leaderboard.Type.GLOBAL_INFAMY:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case Leaderboard.Type.TypeLegion:
+			case Leaderboard.Type.GUILD_INFAMY:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case Leaderboard.Type.TypeGroup:
+			case Leaderboard.Type.GLOBAL_GUILD:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -64,15 +64,15 @@ namespace Ocean.Proto
 					Leaderboard.Type type = default(Leaderboard.Type);
 					if (num2 == 1)
 					{
-						type = Leaderboard.Type.TypeUser;
+						type = Leaderboard.Type.GLOBAL_INFAMY;
 					}
 					else if (num2 == 2)
 					{
-						type = Leaderboard.Type.TypeLegion;
+						type = Leaderboard.Type.GUILD_INFAMY;
 					}
 					else if (num2 == 3)
 					{
-						type = Leaderboard.Type.TypeGroup;
+						type = Leaderboard.Type.GLOBAL_GUILD;
 					}
 					else
 					{

@@ -37,8 +37,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugDoUpgrade.Opcode.CmdDoUpgrade:
-                    ProtoWriter.WriteInt32((int)DebugDoUpgrade.Opcode.CmdDoUpgrade, dest);
+                case DebugDoUpgrade.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugDoUpgrade.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -51,7 +51,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugDoUpgrade.Opcode.CmdDoUpgrade: value = DebugDoUpgrade.Opcode.CmdDoUpgrade; break;
+                case (int)DebugDoUpgrade.Opcode.OPCODE: value = DebugDoUpgrade.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugDoUpgrade.Opcode), wireValue); break;
             }
             return value;
@@ -85,8 +85,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugDropBuoy.Opcode.CmdDropBuoy:
-                    ProtoWriter.WriteInt32((int)DebugDropBuoy.Opcode.CmdDropBuoy, dest);
+                case DebugDropBuoy.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugDropBuoy.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -99,7 +99,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugDropBuoy.Opcode.CmdDropBuoy: value = DebugDropBuoy.Opcode.CmdDropBuoy; break;
+                case (int)DebugDropBuoy.Opcode.OPCODE: value = DebugDropBuoy.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugDropBuoy.Opcode), wireValue); break;
             }
             return value;
@@ -133,8 +133,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugDumpItems.Opcode.CmdDumpItems:
-                    ProtoWriter.WriteInt32((int)DebugDumpItems.Opcode.CmdDumpItems, dest);
+                case DebugDumpItems.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugDumpItems.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -147,7 +147,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugDumpItems.Opcode.CmdDumpItems: value = DebugDumpItems.Opcode.CmdDumpItems; break;
+                case (int)DebugDumpItems.Opcode.OPCODE: value = DebugDumpItems.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugDumpItems.Opcode), wireValue); break;
             }
             return value;
@@ -181,8 +181,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugForceStartMatches.Opcode.CmdForceStartMatches:
-                    ProtoWriter.WriteInt32((int)DebugForceStartMatches.Opcode.CmdForceStartMatches, dest);
+                case DebugForceStartMatches.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugForceStartMatches.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -195,7 +195,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugForceStartMatches.Opcode.CmdForceStartMatches: value = DebugForceStartMatches.Opcode.CmdForceStartMatches; break;
+                case (int)DebugForceStartMatches.Opcode.OPCODE: value = DebugForceStartMatches.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugForceStartMatches.Opcode), wireValue); break;
             }
             return value;
@@ -245,8 +245,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugKill.Opcode.CmdKill:
-                    ProtoWriter.WriteInt32((int)DebugKill.Opcode.CmdKill, dest);
+                case DebugKill.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugKill.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -259,7 +259,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugKill.Opcode.CmdKill: value = DebugKill.Opcode.CmdKill; break;
+                case (int)DebugKill.Opcode.OPCODE: value = DebugKill.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugKill.Opcode), wireValue); break;
             }
             return value;
@@ -313,8 +313,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugKillServer.Opcode.CmdKillServer:
-                    ProtoWriter.WriteInt32((int)DebugKillServer.Opcode.CmdKillServer, dest);
+                case DebugKillServer.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugKillServer.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -327,7 +327,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugKillServer.Opcode.CmdKillServer: value = DebugKillServer.Opcode.CmdKillServer; break;
+                case (int)DebugKillServer.Opcode.OPCODE: value = DebugKillServer.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugKillServer.Opcode), wireValue); break;
             }
             return value;
@@ -390,8 +390,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugLargePacket.Opcode.CmdLargePacket:
-                    ProtoWriter.WriteInt32((int)DebugLargePacket.Opcode.CmdLargePacket, dest);
+                case DebugLargePacket.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugLargePacket.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -404,7 +404,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugLargePacket.Opcode.CmdLargePacket: value = DebugLargePacket.Opcode.CmdLargePacket; break;
+                case (int)DebugLargePacket.Opcode.OPCODE: value = DebugLargePacket.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugLargePacket.Opcode), wireValue); break;
             }
             return value;
@@ -463,8 +463,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugLines.Opcode.CmdLine3:
-                    ProtoWriter.WriteInt32((int)DebugLines.Opcode.CmdLine3, dest);
+                case DebugLines.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugLines.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -477,7 +477,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugLines.Opcode.CmdLine3: value = DebugLines.Opcode.CmdLine3; break;
+                case (int)DebugLines.Opcode.OPCODE: value = DebugLines.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugLines.Opcode), wireValue); break;
             }
             return value;
@@ -521,8 +521,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugMaxCrew.Opcode.CmdMaxCrew:
-                    ProtoWriter.WriteInt32((int)DebugMaxCrew.Opcode.CmdMaxCrew, dest);
+                case DebugMaxCrew.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugMaxCrew.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -535,7 +535,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugMaxCrew.Opcode.CmdMaxCrew: value = DebugMaxCrew.Opcode.CmdMaxCrew; break;
+                case (int)DebugMaxCrew.Opcode.OPCODE: value = DebugMaxCrew.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugMaxCrew.Opcode), wireValue); break;
             }
             return value;
@@ -611,8 +611,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugMessage.Opcode.CmdMessage:
-                    ProtoWriter.WriteInt32((int)DebugMessage.Opcode.CmdMessage, dest);
+                case DebugMessage.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugMessage.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -625,7 +625,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugMessage.Opcode.CmdMessage: value = DebugMessage.Opcode.CmdMessage; break;
+                case (int)DebugMessage.Opcode.OPCODE: value = DebugMessage.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugMessage.Opcode), wireValue); break;
             }
             return value;
@@ -684,8 +684,8 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case DebugOBBs.Opcode.CmdOBB3:
-                    ProtoWriter.WriteInt32((int)DebugOBBs.Opcode.CmdOBB3, dest);
+                case DebugOBBs.Opcode.OPCODE:
+                    ProtoWriter.WriteInt32((int)DebugOBBs.Opcode.OPCODE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, (object)value);
@@ -698,7 +698,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case (int)DebugOBBs.Opcode.CmdOBB3: value = DebugOBBs.Opcode.CmdOBB3; break;
+                case (int)DebugOBBs.Opcode.OPCODE: value = DebugOBBs.Opcode.OPCODE; break;
                 default: source.ThrowEnumException(typeof(DebugOBBs.Opcode), wireValue); break;
             }
             return value;

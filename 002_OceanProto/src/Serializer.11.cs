@@ -16,19 +16,19 @@ namespace Ocean.Proto
             if (message.response_countSpecified)
             {
                 uint val = message.response_count;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(val, writer);
             }
             if (message.initial_delaySpecified)
             {
                 uint val2 = message.initial_delay;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(val2, writer);
             }
             if (message.intervalSpecified)
             {
                 uint val3 = message.interval;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(val3, writer);
             }
             if (message.payloadSpecified)
@@ -122,7 +122,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugPing.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10045)
             {
                 ProtoWriter.WriteInt32(10045, writer);
@@ -202,7 +202,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugPong.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10046)
             {
                 ProtoWriter.WriteInt32(10046, writer);
@@ -232,7 +232,7 @@ namespace Ocean.Proto
                 ThrowUnexpectedSubtype(typeof(DebugServerTimeOffset), ((object)message).GetType());
             }
             int val = message.offset;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
             ProtoWriter.AppendExtensionData((IExtensible)message, writer);
         }
@@ -271,7 +271,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugServerTimeOffset.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10030)
             {
                 ProtoWriter.WriteInt32(10030, writer);
@@ -313,7 +313,7 @@ namespace Ocean.Proto
                 }
             }
             bool val = message.everything;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val, writer);
             ProtoWriter.AppendExtensionData((IExtensible)message, writer);
         }
@@ -377,7 +377,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugSetInventory.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10048)
             {
                 ProtoWriter.WriteInt32(10048, writer);
@@ -453,7 +453,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugSetName.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10016)
             {
                 ProtoWriter.WriteInt32(10016, writer);
@@ -483,7 +483,7 @@ namespace Ocean.Proto
                 ThrowUnexpectedSubtype(typeof(DebugSetShipCollision), ((object)message).GetType());
             }
             bool val = message.enabled;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val, writer);
             ProtoWriter.AppendExtensionData((IExtensible)message, writer);
         }
@@ -522,7 +522,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugSetShipCollision.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10023)
             {
                 ProtoWriter.WriteInt32(10023, writer);
@@ -552,7 +552,7 @@ namespace Ocean.Proto
                 ThrowUnexpectedSubtype(typeof(DebugSetTalents), ((object)message).GetType());
             }
             uint val = message.crew_member_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
             List<uint> list = message.talent_indexes;
             if (list != null)
@@ -560,7 +560,7 @@ namespace Ocean.Proto
                 List<uint> list2 = list;
                 foreach (uint item in list2)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteUInt32(item, writer);
                 }
             }
@@ -607,7 +607,7 @@ namespace Ocean.Proto
                         continue;
                     }
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         list_talent_indexes.Add(reader.ReadUInt32());
                     }
@@ -632,7 +632,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugSetTalents.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10049)
             {
                 ProtoWriter.WriteInt32(10049, writer);
@@ -705,7 +705,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugSnap.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10010)
             {
                 ProtoWriter.WriteInt32(10010, writer);
@@ -735,7 +735,7 @@ namespace Ocean.Proto
                 ThrowUnexpectedSubtype(typeof(DebugTeleport), ((object)message).GetType());
             }
             uint val = message.target_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
             ProtoWriter.AppendExtensionData((IExtensible)message, writer);
         }
@@ -774,7 +774,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugTeleport.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10007)
             {
                 ProtoWriter.WriteInt32(10007, writer);
@@ -850,7 +850,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugTestUsername.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10050)
             {
                 ProtoWriter.WriteInt32(10050, writer);
@@ -880,7 +880,7 @@ namespace Ocean.Proto
                 ThrowUnexpectedSubtype(typeof(DebugUpgrade), ((object)message).GetType());
             }
             uint val = message.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
             ProtoWriter.AppendExtensionData((IExtensible)message, writer);
         }
@@ -919,7 +919,7 @@ namespace Ocean.Proto
 
         private static void Write(DebugUpgrade.Opcode opcode, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if ((int)opcode == 10020)
             {
                 ProtoWriter.WriteInt32(10020, writer);

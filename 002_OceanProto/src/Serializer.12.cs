@@ -12,7 +12,7 @@ namespace Ocean.Proto
 			int num = reader.ReadInt32();
 			if (num == 10020)
 			{
-				value = DebugUpgrade.Opcode.Upgrade;
+				value = DebugUpgrade.Opcode.OPCODE;
 			}
 			else
 			{
@@ -21,7 +21,7 @@ namespace Ocean.Proto
 			return value;
 		}
 
-		private static void Write(global::DebugVecs msg, ProtoWriter writer)
+		private static void Write(DebugVecs msg, ProtoWriter writer)
 		{
 			if (msg.GetType() != typeof(DebugVecs))
 			{
@@ -41,7 +41,7 @@ namespace Ocean.Proto
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(msg, writer);
 		}
 
-		private static global::DebugVecs Read(global::DebugVecs instance, global::ProtoBuf.ProtoReader reader)
+		private static DebugVecs Read(DebugVecs instance, global::ProtoBuf.ProtoReader reader)
 		{
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -52,21 +52,21 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::DebugVecs result = new global::DebugVecs();
+						DebugVecs result = new DebugVecs();
 						global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 						instance = result;
 					}
 					List<Vector3> list = instance.values;
 					if (list == null)
 					{
-						list = new List<global::Vector3>();
+						list = new List<Vector3>();
 					}
 					int fieldNumber2 = reader.FieldNumber;
 					do
 					{
 						List<Vector3> obj = list;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						Vector3 item = Serializer.Read((global::Vector3)null, reader);
+						Vector3 item = Serializer.Read((Vector3)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						obj.Add(item);
 					}
@@ -76,7 +76,7 @@ namespace Ocean.Proto
 				}
 				if (instance == null)
 				{
-					global::DebugVecs result2 = new global::DebugVecs();
+					DebugVecs result2 = new DebugVecs();
 					global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 					instance = result2;
 				}
@@ -84,17 +84,17 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::DebugVecs result3 = new global::DebugVecs();
+				DebugVecs result3 = new DebugVecs();
 				global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
 				instance = result3;
 			}
 			return instance;
 		}
 
-		private static void Write(global::DebugVecs.Opcode value, ProtoWriter writer)
+		private static void Write(DebugVecs.Opcode value, ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::DebugVecs.Opcode.Vecs)
+			if (value == DebugVecs.Opcode.OPCODE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(10012, writer);
 			}
@@ -104,37 +104,37 @@ namespace Ocean.Proto
 			}
 		}
 
-		private static global::DebugVecs.Opcode Read(global::DebugVecs.Opcode value, global::ProtoBuf.ProtoReader reader)
+		private static DebugVecs.Opcode Read(DebugVecs.Opcode value, global::ProtoBuf.ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			if (num == 10012)
 			{
-				value = global::DebugVecs.Opcode.Vecs;
+				value = DebugVecs.Opcode.OPCODE;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(global::DebugVecs.Opcode), num);
+				reader.ThrowEnumException(typeof(DebugVecs.Opcode), num);
 			}
 			return value;
 		}
 
-		private static void Write(global::DebugView msg, ProtoWriter writer)
+		private static void Write(DebugView msg, ProtoWriter writer)
 		{
-			if (msg.GetType() != typeof(global::DebugView))
+			if (msg.GetType() != typeof(DebugView))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DebugView), msg.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DebugView), msg.GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(msg, writer);
 		}
 
-		private static global::DebugView Read(global::DebugView instance, global::ProtoBuf.ProtoReader reader)
+		private static DebugView Read(DebugView instance, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (instance == null)
 				{
-					global::DebugView result = new global::DebugView();
+					DebugView result = new DebugView();
 					global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 					instance = result;
 				}
@@ -142,17 +142,17 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::DebugView result2 = new global::DebugView();
+				DebugView result2 = new DebugView();
 				global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 				instance = result2;
 			}
 			return instance;
 		}
 
-		private static void Write(global::DebugView.Opcode value, ProtoWriter writer)
+		private static void Write(DebugView.Opcode value, ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::DebugView.Opcode.View)
+			if (value == DebugView.Opcode.OPCODE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(10013, writer);
 			}
@@ -162,25 +162,25 @@ namespace Ocean.Proto
 			}
 		}
 
-		private static global::DebugView.Opcode Read(global::DebugView.Opcode value, global::ProtoBuf.ProtoReader reader)
+		private static DebugView.Opcode Read(DebugView.Opcode value, global::ProtoBuf.ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			if (num == 10013)
 			{
-				value = global::DebugView.Opcode.View;
+				value = DebugView.Opcode.OPCODE;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(global::DebugView.Opcode), num);
+				reader.ThrowEnumException(typeof(DebugView.Opcode), num);
 			}
 			return value;
 		}
 
-		private static void Write(global::DebugWaterSnapshot msg, ProtoWriter writer)
+		private static void Write(DebugWaterSnapshot msg, ProtoWriter writer)
 		{
-			if (msg.GetType() != typeof(global::DebugWaterSnapshot))
+			if (msg.GetType() != typeof(DebugWaterSnapshot))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DebugWaterSnapshot), msg.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DebugWaterSnapshot), msg.GetType());
 			}
 			uint frame = msg.frame;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -188,7 +188,7 @@ namespace Ocean.Proto
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(msg, writer);
 		}
 
-		private static global::DebugWaterSnapshot Read(global::DebugWaterSnapshot instance, global::ProtoBuf.ProtoReader reader)
+		private static DebugWaterSnapshot Read(DebugWaterSnapshot instance, global::ProtoBuf.ProtoReader reader)
 		{
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -199,7 +199,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::DebugWaterSnapshot result = new global::DebugWaterSnapshot();
+						DebugWaterSnapshot result = new DebugWaterSnapshot();
 						global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 						instance = result;
 					}
@@ -210,7 +210,7 @@ namespace Ocean.Proto
 				}
 				if (instance == null)
 				{
-					global::DebugWaterSnapshot result2 = new global::DebugWaterSnapshot();
+					DebugWaterSnapshot result2 = new DebugWaterSnapshot();
 					global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 					instance = result2;
 				}
@@ -218,17 +218,17 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::DebugWaterSnapshot result3 = new global::DebugWaterSnapshot();
+				DebugWaterSnapshot result3 = new DebugWaterSnapshot();
 				global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
 				instance = result3;
 			}
 			return instance;
 		}
 
-		private static void Write(global::DebugWaterSnapshot.Opcode value, ProtoWriter writer)
+		private static void Write(DebugWaterSnapshot.Opcode value, ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::DebugWaterSnapshot.Opcode.Snapshot)
+			if (value == DebugWaterSnapshot.Opcode.OPCODE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(10038, writer);
 			}
@@ -238,37 +238,37 @@ namespace Ocean.Proto
 			}
 		}
 
-		private static global::DebugWaterSnapshot.Opcode Read(global::DebugWaterSnapshot.Opcode value, global::ProtoBuf.ProtoReader reader)
+		private static DebugWaterSnapshot.Opcode Read(DebugWaterSnapshot.Opcode value, global::ProtoBuf.ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			if (num == 10038)
 			{
-				value = global::DebugWaterSnapshot.Opcode.Snapshot;
+				value = DebugWaterSnapshot.Opcode.OPCODE;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(global::DebugWaterSnapshot.Opcode), num);
+				reader.ThrowEnumException(typeof(DebugWaterSnapshot.Opcode), num);
 			}
 			return value;
 		}
 
-		private static void Write(global::DebugWipeAccount msg, ProtoWriter writer)
+		private static void Write(DebugWipeAccount msg, ProtoWriter writer)
 		{
-			if (msg.GetType() != typeof(global::DebugWipeAccount))
+			if (msg.GetType() != typeof(DebugWipeAccount))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DebugWipeAccount), msg.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DebugWipeAccount), msg.GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(msg, writer);
 		}
 
-		private static global::DebugWipeAccount Read(global::DebugWipeAccount instance, global::ProtoBuf.ProtoReader reader)
+		private static DebugWipeAccount Read(DebugWipeAccount instance, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (instance == null)
 				{
-					global::DebugWipeAccount result = new global::DebugWipeAccount();
+					DebugWipeAccount result = new DebugWipeAccount();
 					global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 					instance = result;
 				}
@@ -276,17 +276,17 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::DebugWipeAccount result2 = new global::DebugWipeAccount();
+				DebugWipeAccount result2 = new DebugWipeAccount();
 				global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 				instance = result2;
 			}
 			return instance;
 		}
 
-		private static void Write(global::DebugWipeAccount.Opcode value, ProtoWriter writer)
+		private static void Write(DebugWipeAccount.Opcode value, ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::DebugWipeAccount.Opcode.Wipe)
+			if (value == DebugWipeAccount.Opcode.OPCODE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(10042, writer);
 			}
@@ -296,25 +296,25 @@ namespace Ocean.Proto
 			}
 		}
 
-		private static global::DebugWipeAccount.Opcode Read(global::DebugWipeAccount.Opcode value, global::ProtoBuf.ProtoReader reader)
+		private static DebugWipeAccount.Opcode Read(DebugWipeAccount.Opcode value, global::ProtoBuf.ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			if (num == 10042)
 			{
-				value = global::DebugWipeAccount.Opcode.Wipe;
+				value = DebugWipeAccount.Opcode.OPCODE;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(global::DebugWipeAccount.Opcode), num);
+				reader.ThrowEnumException(typeof(DebugWipeAccount.Opcode), num);
 			}
 			return value;
 		}
 
-		private static void Write(global::DenyJoinRequest msg, ProtoWriter writer)
+		private static void Write(DenyJoinRequest msg, ProtoWriter writer)
 		{
-			if (msg.GetType() != typeof(global::DenyJoinRequest))
+			if (msg.GetType() != typeof(DenyJoinRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DenyJoinRequest), msg.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DenyJoinRequest), msg.GetType());
 			}
 			uint user = msg.user;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -322,7 +322,7 @@ namespace Ocean.Proto
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(msg, writer);
 		}
 
-		private static global::DenyJoinRequest Read(global::DenyJoinRequest instance, global::ProtoBuf.ProtoReader reader)
+		private static DenyJoinRequest Read(DenyJoinRequest instance, global::ProtoBuf.ProtoReader reader)
 		{
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -333,7 +333,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::DenyJoinRequest result = new global::DenyJoinRequest();
+						DenyJoinRequest result = new DenyJoinRequest();
 						global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 						instance = result;
 					}
@@ -344,7 +344,7 @@ namespace Ocean.Proto
 				}
 				if (instance == null)
 				{
-					global::DenyJoinRequest result2 = new global::DenyJoinRequest();
+					DenyJoinRequest result2 = new DenyJoinRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 					instance = result2;
 				}
@@ -352,17 +352,17 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::DenyJoinRequest result3 = new global::DenyJoinRequest();
+				DenyJoinRequest result3 = new DenyJoinRequest();
 				global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
 				instance = result3;
 			}
 			return instance;
 		}
 
-		private static void Write(global::DenyJoinRequest.Opcode value, ProtoWriter writer)
+		private static void Write(DenyJoinRequest.Opcode value, ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::DenyJoinRequest.Opcode.Deny)
+			if (value == DenyJoinRequest.Opcode.OPCODE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(193, writer);
 			}
@@ -372,25 +372,25 @@ namespace Ocean.Proto
 			}
 		}
 
-		private static global::DenyJoinRequest.Opcode Read(global::DenyJoinRequest.Opcode value, global::ProtoBuf.ProtoReader reader)
+		private static DenyJoinRequest.Opcode Read(DenyJoinRequest.Opcode value, global::ProtoBuf.ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			if (num == 193)
 			{
-				value = global::DenyJoinRequest.Opcode.Deny;
+				value = DenyJoinRequest.Opcode.OPCODE;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(global::DenyJoinRequest.Opcode), num);
+				reader.ThrowEnumException(typeof(DenyJoinRequest.Opcode), num);
 			}
 			return value;
 		}
 
-		private static void Write(global::DownloadMessages msg, ProtoWriter writer)
+		private static void Write(DownloadMessages msg, ProtoWriter writer)
 		{
-			if (msg.GetType() != typeof(global::DownloadMessages))
+			if (msg.GetType() != typeof(DownloadMessages))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DownloadMessages), msg.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DownloadMessages), msg.GetType());
 			}
 			ulong address = msg.address;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed64, writer);
@@ -410,7 +410,7 @@ namespace Ocean.Proto
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(msg, writer);
 		}
 
-		private static global::DownloadMessages Read(global::DownloadMessages instance, global::ProtoBuf.ProtoReader reader)
+		private static DownloadMessages Read(DownloadMessages instance, global::ProtoBuf.ProtoReader reader)
 		{
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -421,7 +421,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::DownloadMessages result = new global::DownloadMessages();
+						DownloadMessages result = new DownloadMessages();
 						global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 						instance = result;
 					}
@@ -433,7 +433,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::DownloadMessages result2 = new global::DownloadMessages();
+						DownloadMessages result2 = new DownloadMessages();
 						global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 						instance = result2;
 					}
@@ -446,7 +446,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::DownloadMessages result3 = new global::DownloadMessages();
+						DownloadMessages result3 = new DownloadMessages();
 						global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
 						instance = result3;
 					}
@@ -458,7 +458,7 @@ namespace Ocean.Proto
 				}
 				if (instance == null)
 				{
-					global::DownloadMessages result4 = new global::DownloadMessages();
+					DownloadMessages result4 = new DownloadMessages();
 					global::ProtoBuf.ProtoReader.NoteObject(result4, reader);
 					instance = result4;
 				}
@@ -466,17 +466,17 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::DownloadMessages result5 = new global::DownloadMessages();
+				DownloadMessages result5 = new DownloadMessages();
 				global::ProtoBuf.ProtoReader.NoteObject(result5, reader);
 				instance = result5;
 			}
 			return instance;
 		}
 
-		private static void Write(global::DownloadMessages.Opcode value, ProtoWriter writer)
+		private static void Write(DownloadMessages.Opcode value, ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::DownloadMessages.Opcode.Chat)
+			if (value == DownloadMessages.Opcode.OPCODE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 			}
@@ -486,25 +486,25 @@ namespace Ocean.Proto
 			}
 		}
 
-		private static global::DownloadMessages.Opcode Read(global::DownloadMessages.Opcode value, global::ProtoBuf.ProtoReader reader)
+		private static DownloadMessages.Opcode Read(DownloadMessages.Opcode value, global::ProtoBuf.ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			if (num == 39)
 			{
-				value = global::DownloadMessages.Opcode.Chat;
+				value = DownloadMessages.Opcode.OPCODE;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(global::DownloadMessages.Opcode), num);
+				reader.ThrowEnumException(typeof(DownloadMessages.Opcode), num);
 			}
 			return value;
 		}
 
-		private static void Write(global::Emote msg, ProtoWriter writer)
+		private static void Write(Emote msg, ProtoWriter writer)
 		{
-			if (msg.GetType() != typeof(global::Emote))
+			if (msg.GetType() != typeof(Emote))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Emote), msg.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Emote), msg.GetType());
 			}
 			if (msg.senderSpecified)
 			{
@@ -564,7 +564,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::Emote result = new global::Emote();
+						Emote result = new Emote();
 						global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 						instance = result;
 					}
@@ -577,7 +577,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::Emote result2 = new global::Emote();
+						Emote result2 = new Emote();
 						global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 						instance = result2;
 					}
@@ -600,7 +600,7 @@ namespace Ocean.Proto
 						action = Emote.Action.Sleep;
 						break;
 					default:
-						reader.ThrowEnumException(typeof(global::Emote.Action), num);
+						reader.ThrowEnumException(typeof(Emote.Action), num);
 						break;
 					}
 					instance.action = action;
@@ -610,7 +610,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::Emote result3 = new global::Emote();
+						Emote result3 = new Emote();
 						global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
 						instance = result3;
 					}
@@ -629,7 +629,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::Emote result4 = new global::Emote();
+						Emote result4 = new Emote();
 						global::ProtoBuf.ProtoReader.NoteObject(result4, reader);
 						instance = result4;
 					}
@@ -641,7 +641,7 @@ namespace Ocean.Proto
 				}
 				if (instance == null)
 				{
-					global::Emote result5 = new global::Emote();
+					Emote result5 = new Emote();
 					global::ProtoBuf.ProtoReader.NoteObject(result5, reader);
 					instance = result5;
 				}
@@ -649,7 +649,7 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::Emote result6 = new global::Emote();
+				Emote result6 = new Emote();
 				global::ProtoBuf.ProtoReader.NoteObject(result6, reader);
 				instance = result6;
 			}
@@ -703,7 +703,7 @@ namespace Ocean.Proto
 				value = Emote.Action.Sleep;
 				break;
 			default:
-				reader.ThrowEnumException(typeof(global::Emote.Action), num);
+				reader.ThrowEnumException(typeof(Emote.Action), num);
 				break;
 			}
 			return value;
@@ -712,7 +712,7 @@ namespace Ocean.Proto
 		private static void Write(Emote.Opcode value, ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == Emote.Opcode.Emote)
+			if (value == Emote.Opcode.OPCODE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(155, writer);
 			}
@@ -727,16 +727,16 @@ namespace Ocean.Proto
 			int num = reader.ReadInt32();
 			if (num == 155)
 			{
-				value = Emote.Opcode.Emote;
+				value = Emote.Opcode.OPCODE;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(global::Emote.Opcode), num);
+				reader.ThrowEnumException(typeof(Emote.Opcode), num);
 			}
 			return value;
 		}
 
-		private static void Write(global::Evolution msg, ProtoWriter writer)
+		private static void Write(Evolution msg, ProtoWriter writer)
 		{
 			if (msg.GetType() != typeof(Evolution))
 			{
@@ -760,7 +760,7 @@ namespace Ocean.Proto
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(msg, writer);
 		}
 
-		private static global::Evolution Read(global::Evolution instance, global::ProtoBuf.ProtoReader reader)
+		private static Evolution Read(Evolution instance, global::ProtoBuf.ProtoReader reader)
 		{
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -771,7 +771,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::Evolution result = new global::Evolution();
+						Evolution result = new Evolution();
 						global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 						instance = result;
 					}
@@ -783,7 +783,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::Evolution result2 = new global::Evolution();
+						Evolution result2 = new Evolution();
 						global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 						instance = result2;
 					}
@@ -795,7 +795,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::Evolution result3 = new global::Evolution();
+						Evolution result3 = new Evolution();
 						global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
 						instance = result3;
 					}
@@ -825,7 +825,7 @@ namespace Ocean.Proto
 				}
 				if (instance == null)
 				{
-					global::Evolution result4 = new global::Evolution();
+					Evolution result4 = new Evolution();
 					global::ProtoBuf.ProtoReader.NoteObject(result4, reader);
 					instance = result4;
 				}
@@ -833,17 +833,17 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::Evolution result5 = new global::Evolution();
+				Evolution result5 = new Evolution();
 				global::ProtoBuf.ProtoReader.NoteObject(result5, reader);
 				instance = result5;
 			}
 			return instance;
 		}
 
-		private static void Write(global::Evolution.Opcode value, ProtoWriter writer)
+		private static void Write(Evolution.Opcode value, ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::Evolution.Opcode.EvolutionMessage)
+			if (value == Evolution.Opcode.OPCODE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
 			}
@@ -853,25 +853,25 @@ namespace Ocean.Proto
 			}
 		}
 
-		private static global::Evolution.Opcode Read(global::Evolution.Opcode value, global::ProtoBuf.ProtoReader reader)
+		private static Evolution.Opcode Read(Evolution.Opcode value, global::ProtoBuf.ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			if (num == 76)
 			{
-				value = global::Evolution.Opcode.EvolutionMessage;
+				value = Evolution.Opcode.OPCODE;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(global::Evolution.Opcode), num);
+				reader.ThrowEnumException(typeof(Evolution.Opcode), num);
 			}
 			return value;
 		}
 
-		private static void Write(global::EvolutionResult msg, ProtoWriter writer)
+		private static void Write(EvolutionResult msg, ProtoWriter writer)
 		{
-			if (msg.GetType() != typeof(global::EvolutionResult))
+			if (msg.GetType() != typeof(EvolutionResult))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EvolutionResult), msg.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EvolutionResult), msg.GetType());
 			}
 			uint item_id = msg.item_id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -879,7 +879,7 @@ namespace Ocean.Proto
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(msg, writer);
 		}
 
-		private static global::EvolutionResult Read(global::EvolutionResult instance, global::ProtoBuf.ProtoReader reader)
+		private static EvolutionResult Read(EvolutionResult instance, global::ProtoBuf.ProtoReader reader)
 		{
 			int fieldNumber;
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -890,7 +890,7 @@ namespace Ocean.Proto
 				{
 					if (instance == null)
 					{
-						global::EvolutionResult result = new global::EvolutionResult();
+						EvolutionResult result = new EvolutionResult();
 						global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 						instance = result;
 					}
@@ -901,7 +901,7 @@ namespace Ocean.Proto
 				}
 				if (instance == null)
 				{
-					global::EvolutionResult result2 = new global::EvolutionResult();
+					EvolutionResult result2 = new EvolutionResult();
 					global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 					instance = result2;
 				}
@@ -909,17 +909,17 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::EvolutionResult result3 = new global::EvolutionResult();
+				EvolutionResult result3 = new EvolutionResult();
 				global::ProtoBuf.ProtoReader.NoteObject(result3, reader);
 				instance = result3;
 			}
 			return instance;
 		}
 
-		private static void Write(global::EvolutionResult.Opcode value, ProtoWriter writer)
+		private static void Write(EvolutionResult.Opcode value, ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::EvolutionResult.Opcode.EvolutionResponse)
+			if (value == EvolutionResult.Opcode.OPCODE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
 			}
@@ -929,37 +929,37 @@ namespace Ocean.Proto
 			}
 		}
 
-		private static global::EvolutionResult.Opcode Read(global::EvolutionResult.Opcode value, global::ProtoBuf.ProtoReader reader)
+		private static EvolutionResult.Opcode Read(EvolutionResult.Opcode value, global::ProtoBuf.ProtoReader reader)
 		{
 			int num = reader.ReadInt32();
 			if (num == 77)
 			{
-				value = global::EvolutionResult.Opcode.EvolutionResponse;
+				value = EvolutionResult.Opcode.OPCODE;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(global::EvolutionResult.Opcode), num);
+				reader.ThrowEnumException(typeof(EvolutionResult.Opcode), num);
 			}
 			return value;
 		}
 
-		private static void Write(global::FleetCreate msg, ProtoWriter writer)
+		private static void Write(FleetCreate msg, ProtoWriter writer)
 		{
-			if (msg.GetType() != typeof(global::FleetCreate))
+			if (msg.GetType() != typeof(FleetCreate))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FleetCreate), msg.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FleetCreate), msg.GetType());
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(msg, writer);
 		}
 
-		private static global::FleetCreate Read(global::FleetCreate instance, global::ProtoBuf.ProtoReader reader)
+		private static FleetCreate Read(FleetCreate instance, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (instance == null)
 				{
-					global::FleetCreate result = new global::FleetCreate();
+					FleetCreate result = new FleetCreate();
 					global::ProtoBuf.ProtoReader.NoteObject(result, reader);
 					instance = result;
 				}
@@ -967,7 +967,7 @@ namespace Ocean.Proto
 			}
 			if (instance == null)
 			{
-				global::FleetCreate result2 = new global::FleetCreate();
+				FleetCreate result2 = new FleetCreate();
 				global::ProtoBuf.ProtoReader.NoteObject(result2, reader);
 				instance = result2;
 			}

@@ -11,11 +11,11 @@ namespace Ocean.Proto
     #region Read/write FleetCreate.Opcode
     private static void Write(Ocean.Proto.FleetCreate.Opcode obj, ProtoBuf.ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj)
       {
-        case Ocean.Proto.FleetCreate.Opcode.OP_FLEETCREATE_GET:
-          ProtoWriter.WriteInt32((int)Ocean.Proto.FleetCreate.Opcode.OP_FLEETCREATE_GET, dest);
+        case Ocean.Proto.FleetCreate.Opcode.OPCODE:
+          ProtoWriter.WriteInt32((int)Ocean.Proto.FleetCreate.Opcode.OPCODE, dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, obj);
@@ -28,7 +28,7 @@ namespace Ocean.Proto
       int num = source.ReadInt32();
       switch(num)
       {
-        case (int)Ocean.Proto.FleetCreate.Opcode.OP_FLEETCREATE_GET: result = Ocean.Proto.FleetCreate.Opcode.OP_FLEETCREATE_GET;break;
+        case (int)Ocean.Proto.FleetCreate.Opcode.OPCODE: result = Ocean.Proto.FleetCreate.Opcode.OPCODE;break;
         default: source.ThrowEnumException(typeof(Ocean.Proto.FleetCreate.Opcode), num); break;
       }
       return result;
@@ -54,11 +54,11 @@ namespace Ocean.Proto
     #region Read/write Ocean.Proto.ForceStartMatches.Opcode
     private static void Write(Ocean.Proto.ForceStartMatches.Opcode obj, ProtoBuf.ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj)
       {
-        case Ocean.Proto.ForceStartMatches.Opcode.OP_FORCE_START_MATCHES:
-          ProtoWriter.WriteInt32((int)Ocean.Proto.ForceStartMatches.Opcode.OP_FORCE_START_MATCHES, dest);
+        case Ocean.Proto.ForceStartMatches.Opcode.OPCODE:
+          ProtoWriter.WriteInt32((int)Ocean.Proto.ForceStartMatches.Opcode.OPCODE, dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, obj);
@@ -71,7 +71,7 @@ namespace Ocean.Proto
       int num = source.ReadInt32();
       switch(num)
       {
-        case (int)Ocean.Proto.ForceStartMatches.Opcode.OP_FORCE_START_MATCHES: result = Ocean.Proto.ForceStartMatches.Opcode.OP_FORCE_START_MATCHES;break;
+        case (int)Ocean.Proto.ForceStartMatches.Opcode.OPCODE: result = Ocean.Proto.ForceStartMatches.Opcode.OPCODE;break;
         default: source.ThrowEnumException(typeof(Ocean.Proto.ForceStartMatches.Opcode), num); break;
       }
       return result;
@@ -97,11 +97,11 @@ namespace Ocean.Proto
     #region Read/write Ocean.Proto.FreeShopSkip.Opcode
     private static void Write(Ocean.Proto.FreeShopSkip.Opcode obj, ProtoBuf.ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj)
       {
-        case Ocean.Proto.FreeShopSkip.Opcode.OP_FREE_SHOP_SKIP:
-          ProtoWriter.WriteInt32((int)Ocean.Proto.FreeShopSkip.Opcode.OP_FREE_SHOP_SKIP, dest);
+        case Ocean.Proto.FreeShopSkip.Opcode.OPCODE:
+          ProtoWriter.WriteInt32((int)Ocean.Proto.FreeShopSkip.Opcode.OPCODE, dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, obj);
@@ -114,7 +114,7 @@ namespace Ocean.Proto
       int num = source.ReadInt32();
       switch(num)
       {
-        case (int)Ocean.Proto.FreeShopSkip.Opcode.OP_FREE_SHOP_SKIP: result = Ocean.Proto.FreeShopSkip.Opcode.OP_FREE_SHOP_SKIP;break;
+        case (int)Ocean.Proto.FreeShopSkip.Opcode.OPCODE: result = Ocean.Proto.FreeShopSkip.Opcode.OPCODE;break;
         default: source.ThrowEnumException(typeof(Ocean.Proto.FreeShopSkip.Opcode), num); break;
       }
       return result;
@@ -125,10 +125,10 @@ namespace Ocean.Proto
     {
       if(obj.GetType() != typeof(Ocean.Proto.Friend))ThrowUnexpectedSubtype(typeof(Ocean.Proto.Friend), obj.GetType());
       uint val33 = obj.user_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteUInt32(val33, dest);
       Ocean.Proto.Friend.Status val34 = obj.status;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       switch(val34)
       {
         case Ocean.Proto.Friend.Status.ACCEPTED:
@@ -197,7 +197,7 @@ namespace Ocean.Proto
     #region Read/write Ocean.Proto.Friend.Status
     private static void Write(Ocean.Proto.Friend.Status obj, ProtoBuf.ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj)
       {
         case Ocean.Proto.Friend.Status.ACCEPTED:
@@ -263,7 +263,7 @@ namespace Ocean.Proto
             do
             {
               SubItemToken val29 = ProtoReader.StartSubItem(source);
-              Ocean.Proto.Friend val30 = Read(null, source);
+              Ocean.Proto.Friend val30 = Read((Ocean.Proto.Friend)null, source);
               ProtoReader.EndSubItem(val29, source);
               val27.Add(val30);
             }
@@ -280,11 +280,11 @@ namespace Ocean.Proto
     #region Read/write Ocean.Proto.Friends.Opcode
     private static void Write(Ocean.Proto.Friends.Opcode obj, ProtoBuf.ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj)
       {
-        case Ocean.Proto.Friends.Opcode.OP_FRIENDS_GET:
-          ProtoWriter.WriteInt32((int)Ocean.Proto.Friends.Opcode.OP_FRIENDS_GET, dest);
+        case Ocean.Proto.Friends.Opcode.OPCODE:
+          ProtoWriter.WriteInt32((int)Ocean.Proto.Friends.Opcode.OPCODE, dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, obj);
@@ -297,7 +297,7 @@ namespace Ocean.Proto
       int num = source.ReadInt32();
       switch(num)
       {
-        case (int)Ocean.Proto.Friends.Opcode.OP_FRIENDS_GET: result = Ocean.Proto.Friends.Opcode.OP_FRIENDS_GET;break;
+        case (int)Ocean.Proto.Friends.Opcode.OPCODE: result = Ocean.Proto.Friends.Opcode.OPCODE;break;
         default: source.ThrowEnumException(typeof(Ocean.Proto.Friends.Opcode), num); break;
       }
       return result;
@@ -308,14 +308,14 @@ namespace Ocean.Proto
     {
       if(obj.GetType() != typeof(FuseItems))ThrowUnexpectedSubtype(typeof(FuseItems), obj.GetType());
       uint val50 = obj.target_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteUInt32(val50, dest);
       List<uint> val51 = obj.material_ids;
       if(val51 != null)
       for(int index = 0; index < val51.Count; ++index)
       {
         uint val52 = val51[index];
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val52, dest);
       }
       ProtoWriter.AppendExtensionData(obj, dest);
@@ -351,7 +351,7 @@ namespace Ocean.Proto
             {
               SubItemToken val127 = ProtoReader.StartSubItem(source);
               uint num128;
-              while (ProtoReader.HasSubValue(WireType.Varint,source))
+              while (ProtoReader.HasSubValue(WireType.Variant,source))
               {
                 num128 = source.ReadUInt32();
                 val125.Add(num128);
@@ -370,11 +370,11 @@ namespace Ocean.Proto
     #region Read/write FuseItems.Opcode
     private static void Write(Ocean.Proto.FuseItems.Opcode obj, ProtoBuf.ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj)
       {
-        case Ocean.Proto.FuseItems.Opcode.OP_FUSE_ITEMS:
-          ProtoWriter.WriteInt32((int)Ocean.Proto.FuseItems.Opcode.OP_FUSE_ITEMS, dest);
+        case Ocean.Proto.FuseItems.Opcode.OPCODE:
+          ProtoWriter.WriteInt32((int)Ocean.Proto.FuseItems.Opcode.OPCODE, dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, obj);
@@ -387,7 +387,7 @@ namespace Ocean.Proto
       int num = source.ReadInt32();
       switch(num)
       {
-        case (int)Ocean.Proto.FuseItems.Opcode.OP_FUSE_ITEMS: result = Ocean.Proto.FuseItems.Opcode.OP_FUSE_ITEMS;break;
+        case (int)Ocean.Proto.FuseItems.Opcode.OPCODE: result = Ocean.Proto.FuseItems.Opcode.OPCODE;break;
         default: source.ThrowEnumException(typeof(Ocean.Proto.FuseItems.Opcode), num); break;
       }
       return result;
@@ -398,7 +398,7 @@ namespace Ocean.Proto
     {
       if(obj.GetType() != typeof(FuseResult))ThrowUnexpectedSubtype(typeof(FuseResult), obj.GetType());
       uint val55 = obj.exp_gain;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteUInt32(val55, dest);
       ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -425,11 +425,11 @@ namespace Ocean.Proto
     #region Read/write FuseResult.Opcode
     private static void Write(FuseResult.Opcode obj, ProtoBuf.ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj)
       {
-        case Ocean.Proto.FuseResult.Opcode.OP_FUSE_RESULT:
-          ProtoWriter.WriteInt32((int)Ocean.Proto.FuseResult.Opcode.OP_FUSE_RESULT, dest);
+        case Ocean.Proto.FuseResult.Opcode.OPCODE:
+          ProtoWriter.WriteInt32((int)Ocean.Proto.FuseResult.Opcode.OPCODE, dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, obj);
@@ -442,7 +442,7 @@ namespace Ocean.Proto
       int num = source.ReadInt32();
       switch(num)
       {
-        case (int)Ocean.Proto.FuseResult.Opcode.OP_FUSE_RESULT: result = Ocean.Proto.FuseResult.Opcode.OP_FUSE_RESULT;break;
+        case (int)Ocean.Proto.FuseResult.Opcode.OPCODE: result = Ocean.Proto.FuseResult.Opcode.OPCODE;break;
         default: source.ThrowEnumException(typeof(Ocean.Proto.FuseResult.Opcode), num); break;
       }
       return result;
@@ -505,7 +505,7 @@ namespace Ocean.Proto
             do
             {
               SubItemToken val75 = ProtoReader.StartSubItem(source);
-              Ocean.Proto.SkillData val76 = Read(null, source);
+              Ocean.Proto.SkillData val76 = Read((Ocean.Proto.SkillData)null, source);
               ProtoReader.EndSubItem(val75, source);
               val73.Add(val76);
             }
@@ -519,7 +519,7 @@ namespace Ocean.Proto
             do
             {
               SubItemToken val79 = ProtoReader.StartSubItem(source);
-              Ocean.Proto.GameTrace.Event val80 = Read(null, source);
+              Ocean.Proto.GameTrace.Event val80 = Read((Ocean.Proto.GameTrace.Event)null, source);
               ProtoReader.EndSubItem(val79, source);
               val77.Add(val80);
             }
@@ -570,7 +570,7 @@ namespace Ocean.Proto
         ProtoWriter.EndSubItem(val31, dest);
       }
       uint val33 = obj.frame;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteUInt32(val33, dest);
       ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -631,11 +631,11 @@ namespace Ocean.Proto
     #region Read/write Ocean.Proto.GetDatabaseInfo.Opcode
     private static void Write(Ocean.Proto.GetDatabaseInfo.Opcode obj, ProtoBuf.ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj)
       {
-        case Ocean.Proto.GetDatabaseInfo.Opcode.OP_GET_DATABASE_INFO_REQ:
-          ProtoWriter.WriteInt32((int)Ocean.Proto.GetDatabaseInfo.Opcode.OP_GET_DATABASE_INFO_REQ, dest);
+        case Ocean.Proto.GetDatabaseInfo.Opcode.OPCODE:
+          ProtoWriter.WriteInt32((int)Ocean.Proto.GetDatabaseInfo.Opcode.OPCODE, dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, obj);
@@ -648,7 +648,7 @@ namespace Ocean.Proto
       int num = source.ReadInt32();
       switch(num)
       {
-        case (int)Ocean.Proto.GetDatabaseInfo.Opcode.OP_GET_DATABASE_INFO_REQ: result = Ocean.Proto.GetDatabaseInfo.Opcode.OP_GET_DATABASE_INFO_REQ;break;
+        case (int)Ocean.Proto.GetDatabaseInfo.Opcode.OPCODE: result = Ocean.Proto.GetDatabaseInfo.Opcode.OPCODE;break;
         default: source.ThrowEnumException(typeof(Ocean.Proto.GetDatabaseInfo.Opcode), num); break;
       }
       return result;

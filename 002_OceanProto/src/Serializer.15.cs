@@ -1,4 +1,4 @@
-using Ocean.Data.Group;
+using static Ocean.Data.Group;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -62,10 +62,10 @@ namespace Ocean.Proto
       if (obj.GetType() != typeof (GroupMessage.MemberFlagsParams))
         TypeModel.ThrowUnexpectedSubtype(typeof (GroupMessage.MemberFlagsParams), obj.GetType());
       uint user = obj.user;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(user, writer);
       MemberFlags flags = obj.flags;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (flags)
       {
         case MemberFlags.NONE:
@@ -163,13 +163,13 @@ namespace Ocean.Proto
       if (obj.GetType() != typeof (GroupMessage.OfferParams))
         TypeModel.ThrowUnexpectedSubtype(typeof (GroupMessage.OfferParams), obj.GetType());
       bool claimed = obj.claimed;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(claimed, writer);
       uint itemId = obj.item_id;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(itemId, writer);
       int roundExpiration = obj.expiration_time;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(roundExpiration, writer);
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
@@ -235,7 +235,7 @@ namespace Ocean.Proto
       if (obj.GetType() != typeof (GroupMessage.OnlineParams))
         TypeModel.ThrowUnexpectedSubtype(typeof (GroupMessage.OnlineParams), obj.GetType());
       bool is_online = obj.is_online;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(is_online, writer);
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
@@ -279,10 +279,10 @@ namespace Ocean.Proto
 
     private static void Write(GroupMessage.Opcode obj, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj)
       {
-        case GroupMessage.Opcode.GROUP_MESSAGE:
+        case GroupMessage.Opcode.OPCODE:
           ProtoWriter.WriteInt32(120, writer);
           break;
         default:
@@ -298,7 +298,7 @@ namespace Ocean.Proto
       switch (num)
       {
         case 120:
-          opcode = GroupMessage.Opcode.GROUP_MESSAGE;
+          opcode = GroupMessage.Opcode.OPCODE;
           break;
         default:
           reader.ThrowEnumException(typeof (GroupMessage.Opcode), num);
@@ -367,10 +367,10 @@ namespace Ocean.Proto
 
     private static void Write(GuildCreate.Opcode obj, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj)
       {
-        case GuildCreate.Opcode.GUILD_CREATE:
+        case GuildCreate.Opcode.OPCODE:
           ProtoWriter.WriteInt32(115, writer);
           break;
         default:
@@ -386,7 +386,7 @@ namespace Ocean.Proto
       switch (num)
       {
         case 115:
-          opcode = GuildCreate.Opcode.GUILD_CREATE;
+          opcode = GuildCreate.Opcode.OPCODE;
           break;
         default:
           reader.ThrowEnumException(typeof (GuildCreate.Opcode), num);
@@ -402,19 +402,19 @@ namespace Ocean.Proto
       if (obj.guild_name_availableSpecified)
       {
         bool nameAvailable = obj.guild_name_available;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(nameAvailable, writer);
       }
       if (obj.guild_tag_availableSpecified)
       {
         bool tagAvailable = obj.guild_tag_available;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(tagAvailable, writer);
       }
       if (obj.guild_description_availableSpecified)
       {
         bool descriptionAvailable = obj.guild_description_available;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(descriptionAvailable, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -481,10 +481,10 @@ namespace Ocean.Proto
 
     private static void Write(GuildNameAvailability.Opcode obj, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj)
       {
-        case GuildNameAvailability.Opcode.GUILD_NAME_AVAILABILITY:
+        case GuildNameAvailability.Opcode.OPCODE:
           ProtoWriter.WriteInt32(199, writer);
           break;
         default:
@@ -502,7 +502,7 @@ namespace Ocean.Proto
       switch (num)
       {
         case 199:
-          opcode = GuildNameAvailability.Opcode.GUILD_NAME_AVAILABILITY;
+          opcode = GuildNameAvailability.Opcode.OPCODE;
           break;
         default:
           reader.ThrowEnumException(typeof (GuildNameAvailability.Opcode), num);
@@ -566,10 +566,10 @@ namespace Ocean.Proto
 
     private static void Write(GuildSearch.Opcode obj, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj)
       {
-        case GuildSearch.Opcode.GUILD_SEARCH:
+        case GuildSearch.Opcode.OPCODE:
           ProtoWriter.WriteInt32(37, writer);
           break;
         default:
@@ -585,7 +585,7 @@ namespace Ocean.Proto
       switch (num)
       {
         case 37:
-          opcode = GuildSearch.Opcode.GUILD_SEARCH;
+          opcode = GuildSearch.Opcode.OPCODE;
           break;
         default:
           reader.ThrowEnumException(typeof (GuildSearch.Opcode), num);
@@ -599,13 +599,13 @@ namespace Ocean.Proto
       if (obj.GetType() != typeof (GuildSearchResults))
         TypeModel.ThrowUnexpectedSubtype(typeof (GuildSearchResults), obj.GetType());
       GuildSearchResults.SearchStatus status = obj.status;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (status)
       {
-        case GuildSearchResults.SearchStatus.SUCCESS:
+        case GuildSearchResults.SearchStatus.STATUS_OK:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case GuildSearchResults.SearchStatus.FAIL:
+        case GuildSearchResults.SearchStatus.STATUS_SERVER_OFFLINE:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -652,10 +652,10 @@ namespace Ocean.Proto
             switch (statusValue)
             {
               case 1:
-                obj.status = GuildSearchResults.SearchStatus.SUCCESS;
+                obj.status = GuildSearchResults.SearchStatus.STATUS_OK;
                 break;
               case 2:
-                obj.status = GuildSearchResults.SearchStatus.FAIL;
+                obj.status = GuildSearchResults.SearchStatus.STATUS_SERVER_OFFLINE;
                 break;
               default:
                 reader.ThrowEnumException(typeof (GuildSearchResults.SearchStatus), statusValue);
@@ -718,13 +718,13 @@ namespace Ocean.Proto
         ProtoWriter.EndSubItem(token, writer);
       }
       uint memberCount = obj.member_count;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(memberCount, writer);
       uint capacity = obj.capacity;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(capacity, writer);
       uint rating = obj.rating;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(rating, writer);
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
@@ -814,10 +814,10 @@ namespace Ocean.Proto
 
     private static void Write(GuildSearchResults.Opcode obj, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj)
       {
-        case GuildSearchResults.Opcode.GUILD_SEARCH_RESULTS:
+        case GuildSearchResults.Opcode.OPCODE:
           ProtoWriter.WriteInt32(38, writer);
           break;
         default:
@@ -833,7 +833,7 @@ namespace Ocean.Proto
       switch (num)
       {
         case 38:
-          opcode = GuildSearchResults.Opcode.GUILD_SEARCH_RESULTS;
+          opcode = GuildSearchResults.Opcode.OPCODE;
           break;
         default:
           reader.ThrowEnumException(typeof (GuildSearchResults.Opcode), num);
@@ -844,13 +844,13 @@ namespace Ocean.Proto
 
     private static void Write(GuildSearchResults.SearchStatus obj, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj)
       {
-        case GuildSearchResults.SearchStatus.SUCCESS:
+        case GuildSearchResults.SearchStatus.STATUS_OK:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case GuildSearchResults.SearchStatus.FAIL:
+        case GuildSearchResults.SearchStatus.STATUS_SERVER_OFFLINE:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -868,10 +868,10 @@ namespace Ocean.Proto
       switch (num)
       {
         case 1:
-          searchStatus = GuildSearchResults.SearchStatus.SUCCESS;
+          searchStatus = GuildSearchResults.SearchStatus.STATUS_OK;
           break;
         case 2:
-          searchStatus = GuildSearchResults.SearchStatus.FAIL;
+          searchStatus = GuildSearchResults.SearchStatus.STATUS_SERVER_OFFLINE;
           break;
         default:
           reader.ThrowEnumException(typeof (GuildSearchResults.SearchStatus), num);

@@ -460,13 +460,13 @@ namespace Ocean.Proto
             InAppPurchase.Provider val2 = obj.provider;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch(val2){
-                case InAppPurchase.Provider.ANDROID_MARKET:
+                case InAppPurchase.Provider.SIMULATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case InAppPurchase.Provider.APPLE_STORE:
+                case InAppPurchase.Provider.ITUNES:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case InAppPurchase.Provider.WINDOWS_STORE:
+                case InAppPurchase.Provider.GOOGLE_PLAY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -490,14 +490,14 @@ namespace Ocean.Proto
                         }
                         int val2 = reader.ReadInt32();
                         switch(val2) {
-                            case (int)InAppPurchase.Provider.ANDROID_MARKET:
-                                val1 = InAppPurchase.Provider.ANDROID_MARKET;
+                            case (int)InAppPurchase.Provider.SIMULATOR:
+                                val1 = InAppPurchase.Provider.SIMULATOR;
                                 break;
-                            case (int)InAppPurchase.Provider.APPLE_STORE:
-                                val1 = InAppPurchase.Provider.APPLE_STORE;
+                            case (int)InAppPurchase.Provider.ITUNES:
+                                val1 = InAppPurchase.Provider.ITUNES;
                                 break;
-                            case (int)InAppPurchase.Provider.WINDOWS_STORE:
-                                val1 = InAppPurchase.Provider.WINDOWS_STORE;
+                            case (int)InAppPurchase.Provider.GOOGLE_PLAY:
+                                val1 = InAppPurchase.Provider.GOOGLE_PLAY;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(InAppPurchase.Provider), val2);
@@ -552,13 +552,13 @@ namespace Ocean.Proto
         private static void Write(InAppPurchase.Provider value, ProtoBuf.ProtoWriter writer) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(value){
-                case InAppPurchase.Provider.ANDROID_MARKET:
+                case InAppPurchase.Provider.SIMULATOR:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case InAppPurchase.Provider.APPLE_STORE:
+                case InAppPurchase.Provider.ITUNES:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case InAppPurchase.Provider.WINDOWS_STORE:
+                case InAppPurchase.Provider.GOOGLE_PLAY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -570,14 +570,14 @@ namespace Ocean.Proto
             InAppPurchase.Provider result = default(InAppPurchase.Provider);
             int rawValue = reader.ReadInt32();
             switch(rawValue) {
-                case (int)InAppPurchase.Provider.ANDROID_MARKET:
-                    result = InAppPurchase.Provider.ANDROID_MARKET;
+                case (int)InAppPurchase.Provider.SIMULATOR:
+                    result = InAppPurchase.Provider.SIMULATOR;
                     break;
-                case (int)InAppPurchase.Provider.APPLE_STORE:
-                    result = InAppPurchase.Provider.APPLE_STORE;
+                case (int)InAppPurchase.Provider.ITUNES:
+                    result = InAppPurchase.Provider.ITUNES;
                     break;
-                case (int)InAppPurchase.Provider.WINDOWS_STORE:
-                    result = InAppPurchase.Provider.WINDOWS_STORE;
+                case (int)InAppPurchase.Provider.GOOGLE_PLAY:
+                    result = InAppPurchase.Provider.GOOGLE_PLAY;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(InAppPurchase.Provider), rawValue);

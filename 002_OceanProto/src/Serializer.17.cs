@@ -5,7 +5,7 @@ namespace Ocean.Proto {
     
     public sealed partial class Serializer : TypeModel {
         
-        private static Ocean.InputUpdate Read(Ocean.InputUpdate instance, ProtoBuf.ProtoReader source) {
+        private static Ocean.Proto.InputUpdate Read(Ocean.Proto.InputUpdate instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 System.Collections.Generic.List<float> value;
@@ -14,7 +14,7 @@ namespace Ocean.Proto {
                 switch (num) {
                     case 1: {
                         if ((instance == null)) {
-                            Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                            Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -40,7 +40,7 @@ namespace Ocean.Proto {
                     }
                     case 2: {
                         if ((instance == null)) {
-                            Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                            Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -66,7 +66,7 @@ namespace Ocean.Proto {
                     }
                     case 3: {
                         if ((instance == null)) {
-                            Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                            Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -77,7 +77,7 @@ namespace Ocean.Proto {
                     }
                     case 4: {
                         if ((instance == null)) {
-                            Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                            Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -88,7 +88,7 @@ namespace Ocean.Proto {
                     }
                     case 9: {
                         if ((instance == null)) {
-                            Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                            Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -98,7 +98,7 @@ namespace Ocean.Proto {
                     }
                     case 10: {
                         if ((instance == null)) {
-                            Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                            Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -109,7 +109,7 @@ namespace Ocean.Proto {
                     }
                     case 11: {
                         if ((instance == null)) {
-                            Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                            Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -119,7 +119,7 @@ namespace Ocean.Proto {
                     }
                     case 12: {
                         if ((instance == null)) {
-                            Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                            Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -130,24 +130,24 @@ namespace Ocean.Proto {
                     }
                 }
                 if ((instance == null)) {
-                    Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                    Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                     ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                     instance = __newInstance;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                Ocean.InputUpdate __newInstance = new Ocean.InputUpdate();
+                Ocean.Proto.InputUpdate __newInstance = new Ocean.Proto.InputUpdate();
                 ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                 instance = __newInstance;
             }
             return instance;
         }
         
-        private static void Write(Ocean.InputUpdate.Opcode value, ProtoBuf.ProtoWriter dest) {
+        private static void Write(Ocean.Proto.InputUpdate.Opcode value, ProtoBuf.ProtoWriter dest) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value) {
-                case Ocean.InputUpdate.Opcode.T:
+                case Ocean.Proto.InputUpdate.Opcode.OPCODE:
                     ProtoBuf.ProtoWriter.WriteInt32(0x3f, dest);
                     break;
                 default:
@@ -156,29 +156,29 @@ namespace Ocean.Proto {
             }
         }
         
-        private static Ocean.InputUpdate.Opcode Read(Ocean.InputUpdate.Opcode value, ProtoBuf.ProtoReader source) {
-            Ocean.InputUpdate.Opcode result = default(Ocean.InputUpdate.Opcode);
+        private static Ocean.Proto.InputUpdate.Opcode Read(Ocean.Proto.InputUpdate.Opcode value, ProtoBuf.ProtoReader source) {
+            Ocean.Proto.InputUpdate.Opcode result = default(Ocean.Proto.InputUpdate.Opcode);
             int rawValue = source.ReadInt32();
             switch (rawValue) {
                 case 0x3f:
-                    result = Ocean.InputUpdate.Opcode.T;
+                    result = Ocean.Proto.InputUpdate.Opcode.OPCODE;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(Ocean.InputUpdate.Opcode), rawValue);
+                    source.ThrowEnumException(typeof(Ocean.Proto.InputUpdate.Opcode), rawValue);
                     break;
             }
             return result;
         }
         
-        private static void Write(Ocean.Inventory value, ProtoBuf.ProtoWriter dest) {
-            if ((value.GetType() != typeof(Ocean.Inventory))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.Inventory), value.GetType());
+        private static void Write(Ocean.Proto.Inventory value, ProtoBuf.ProtoWriter dest) {
+            if ((value.GetType() != typeof(Ocean.Proto.Inventory))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.Proto.Inventory), value.GetType());
             }
-            System.Collections.Generic.List<Ocean.Item> list = value.items;
+            System.Collections.Generic.List<Ocean.Proto.Item> list = value.items;
             if ((list != null)) {
-                System.Collections.Generic.List<Ocean.Item>.Enumerator en = list.GetEnumerator();
+                System.Collections.Generic.List<Ocean.Proto.Item>.Enumerator en = list.GetEnumerator();
                 while (en.MoveNext()) {
-                    Ocean.Item ls = en.Current;
+                    Ocean.Proto.Item ls = en.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     ProtoBuf.SubItemToken __token_item = ProtoBuf.ProtoWriter.StartSubItem(ls, dest);
                     Write(ls, dest);
@@ -191,25 +191,25 @@ namespace Ocean.Proto {
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
-        private static Ocean.Inventory Read(Ocean.Inventory instance, ProtoBuf.ProtoReader source) {
+        private static Ocean.Proto.Inventory Read(Ocean.Proto.Inventory instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
                         if ((instance == null)) {
-                            Ocean.Inventory __newInstance = new Ocean.Inventory();
+                            Ocean.Proto.Inventory __newInstance = new Ocean.Proto.Inventory();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        System.Collections.Generic.List<Ocean.Item> value = instance.items;
+                        System.Collections.Generic.List<Ocean.Proto.Item> value = instance.items;
                         if ((value == null)) {
-                            value = new System.Collections.Generic.List<Ocean.Item>();
+                            value = new System.Collections.Generic.List<Ocean.Proto.Item>();
                         }
                         int __fieldNumber = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<Ocean.Item> __to_add = value;
+                            System.Collections.Generic.List<Ocean.Proto.Item> __to_add = value;
                             ProtoBuf.SubItemToken __token_items = ProtoBuf.ProtoReader.StartSubItem(source);
-                            Ocean.Item __item_searchValue = Read(default(Ocean.Item), source);
+                            Ocean.Proto.Item __item_searchValue = Read(default(Ocean.Proto.Item), source);
                             ProtoBuf.ProtoReader.EndSubItem(__token_items, source);
                             __to_add.Add(__item_searchValue);
                         }
@@ -218,7 +218,7 @@ namespace Ocean.Proto {
                     }
                     case 2: {
                         if ((instance == null)) {
-                            Ocean.Inventory __newInstance = new Ocean.Inventory();
+                            Ocean.Proto.Inventory __newInstance = new Ocean.Proto.Inventory();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -228,24 +228,24 @@ namespace Ocean.Proto {
                     }
                 }
                 if ((instance == null)) {
-                    Ocean.Inventory __newInstance = new Ocean.Inventory();
+                    Ocean.Proto.Inventory __newInstance = new Ocean.Proto.Inventory();
                     ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                     instance = __newInstance;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                Ocean.Inventory __newInstance = new Ocean.Inventory();
+                Ocean.Proto.Inventory __newInstance = new Ocean.Proto.Inventory();
                 ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                 instance = __newInstance;
             }
             return instance;
         }
         
-        private static void Write(Ocean.Inventory.Opcode value, ProtoBuf.ProtoWriter dest) {
+        private static void Write(Ocean.Proto.Inventory.Opcode value, ProtoBuf.ProtoWriter dest) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value) {
-                case Ocean.Inventory.Opcode._INVENTORY_FCS:
+                case Ocean.Proto.Inventory.Opcode.OPCODE:
                     ProtoBuf.ProtoWriter.WriteInt32(0x1c, dest);
                     break;
                 default:
@@ -254,23 +254,23 @@ namespace Ocean.Proto {
             }
         }
         
-        private static Ocean.Inventory.Opcode Read(Ocean.Inventory.Opcode value, ProtoBuf.ProtoReader source) {
-            Ocean.Inventory.Opcode result = default(Ocean.Inventory.Opcode);
+        private static Ocean.Proto.Inventory.Opcode Read(Ocean.Proto.Inventory.Opcode value, ProtoBuf.ProtoReader source) {
+            Ocean.Proto.Inventory.Opcode result = default(Ocean.Proto.Inventory.Opcode);
             int rawValue = source.ReadInt32();
             switch (rawValue) {
                 case 0x1c:
-                    result = Ocean.Inventory.Opcode._INVENTORY_FCS;
+                    result = Ocean.Proto.Inventory.Opcode.OPCODE;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(Ocean.Inventory.Opcode), rawValue);
+                    source.ThrowEnumException(typeof(Ocean.Proto.Inventory.Opcode), rawValue);
                     break;
             }
             return result;
         }
         
-        private static void Write(Ocean.InventorySizeChanged value, ProtoBuf.ProtoWriter dest) {
-            if ((value.GetType() != typeof(Ocean.InventorySizeChanged))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.InventorySizeChanged), value.GetType());
+        private static void Write(Ocean.Proto.InventorySizeChanged value, ProtoBuf.ProtoWriter dest) {
+            if ((value.GetType() != typeof(Ocean.Proto.InventorySizeChanged))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.Proto.InventorySizeChanged), value.GetType());
             }
             uint num = value.new_size;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -278,13 +278,13 @@ namespace Ocean.Proto {
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
-        private static Ocean.InventorySizeChanged Read(Ocean.InventorySizeChanged instance, ProtoBuf.ProtoReader source) {
+        private static Ocean.Proto.InventorySizeChanged Read(Ocean.Proto.InventorySizeChanged instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
                         if ((instance == null)) {
-                            Ocean.InventorySizeChanged __newInstance = new Ocean.InventorySizeChanged();
+                            Ocean.Proto.InventorySizeChanged __newInstance = new Ocean.Proto.InventorySizeChanged();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -294,24 +294,24 @@ namespace Ocean.Proto {
                     }
                 }
                 if ((instance == null)) {
-                    Ocean.InventorySizeChanged __newInstance = new Ocean.InventorySizeChanged();
+                    Ocean.Proto.InventorySizeChanged __newInstance = new Ocean.Proto.InventorySizeChanged();
                     ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                     instance = __newInstance;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                Ocean.InventorySizeChanged __newInstance = new Ocean.InventorySizeChanged();
+                Ocean.Proto.InventorySizeChanged __newInstance = new Ocean.Proto.InventorySizeChanged();
                 ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                 instance = __newInstance;
             }
             return instance;
         }
         
-        private static void Write(Ocean.InventorySizeChanged.Opcode value, ProtoBuf.ProtoWriter dest) {
+        private static void Write(Ocean.Proto.InventorySizeChanged.Opcode value, ProtoBuf.ProtoWriter dest) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value) {
-                case Ocean.InventorySizeChanged.Opcode.ISC:
+                case Ocean.Proto.InventorySizeChanged.Opcode.OPCODE:
                     ProtoBuf.ProtoWriter.WriteInt32(0x5b, dest);
                     break;
                 default:
@@ -320,23 +320,23 @@ namespace Ocean.Proto {
             }
         }
         
-        private static Ocean.InventorySizeChanged.Opcode Read(Ocean.InventorySizeChanged.Opcode value, ProtoBuf.ProtoReader source) {
-            Ocean.InventorySizeChanged.Opcode result = default(Ocean.InventorySizeChanged.Opcode);
+        private static Ocean.Proto.InventorySizeChanged.Opcode Read(Ocean.Proto.InventorySizeChanged.Opcode value, ProtoBuf.ProtoReader source) {
+            Ocean.Proto.InventorySizeChanged.Opcode result = default(Ocean.Proto.InventorySizeChanged.Opcode);
             int rawValue = source.ReadInt32();
             switch (rawValue) {
                 case 0x5b:
-                    result = Ocean.InventorySizeChanged.Opcode.ISC;
+                    result = Ocean.Proto.InventorySizeChanged.Opcode.OPCODE;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(Ocean.InventorySizeChanged.Opcode), rawValue);
+                    source.ThrowEnumException(typeof(Ocean.Proto.InventorySizeChanged.Opcode), rawValue);
                     break;
             }
             return result;
         }
         
-        private static void Write(Ocean.InviteToGroup value, ProtoBuf.ProtoWriter dest) {
-            if ((value.GetType() != typeof(Ocean.InviteToGroup))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.InviteToGroup), value.GetType());
+        private static void Write(Ocean.Proto.InviteToGroup value, ProtoBuf.ProtoWriter dest) {
+            if ((value.GetType() != typeof(Ocean.Proto.InviteToGroup))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.Proto.InviteToGroup), value.GetType());
             }
             Ocean.Data.Group.Type group_type = value.group_type;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -366,13 +366,13 @@ namespace Ocean.Proto {
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
-        private static Ocean.InviteToGroup Read(Ocean.InviteToGroup instance, ProtoBuf.ProtoReader source) {
+        private static Ocean.Proto.InviteToGroup Read(Ocean.Proto.InviteToGroup instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
                         if ((instance == null)) {
-                            Ocean.InviteToGroup __newInstance = new Ocean.InviteToGroup();
+                            Ocean.Proto.InviteToGroup __newInstance = new Ocean.Proto.InviteToGroup();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -404,7 +404,7 @@ namespace Ocean.Proto {
                     }
                     case 2: {
                         if ((instance == null)) {
-                            Ocean.InviteToGroup __newInstance = new Ocean.InviteToGroup();
+                            Ocean.Proto.InviteToGroup __newInstance = new Ocean.Proto.InviteToGroup();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -414,24 +414,24 @@ namespace Ocean.Proto {
                     }
                 }
                 if ((instance == null)) {
-                    Ocean.InviteToGroup __newInstance = new Ocean.InviteToGroup();
+                    Ocean.Proto.InviteToGroup __newInstance = new Ocean.Proto.InviteToGroup();
                     ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                     instance = __newInstance;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                Ocean.InviteToGroup __newInstance = new Ocean.InviteToGroup();
+                Ocean.Proto.InviteToGroup __newInstance = new Ocean.Proto.InviteToGroup();
                 ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                 instance = __newInstance;
             }
             return instance;
         }
         
-        private static void Write(Ocean.InviteToGroup.Opcode value, ProtoBuf.ProtoWriter dest) {
+        private static void Write(Ocean.Proto.InviteToGroup.Opcode value, ProtoBuf.ProtoWriter dest) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value) {
-                case Ocean.InviteToGroup.Opcode.ITG:
+                case Ocean.Proto.InviteToGroup.Opcode.OPCODE:
                     ProtoBuf.ProtoWriter.WriteInt32(0xa5, dest);
                     break;
                 default:
@@ -440,23 +440,23 @@ namespace Ocean.Proto {
             }
         }
         
-        private static Ocean.InviteToGroup.Opcode Read(Ocean.InviteToGroup.Opcode value, ProtoBuf.ProtoReader source) {
-            Ocean.InviteToGroup.Opcode result = default(Ocean.InviteToGroup.Opcode);
+        private static Ocean.Proto.InviteToGroup.Opcode Read(Ocean.Proto.InviteToGroup.Opcode value, ProtoBuf.ProtoReader source) {
+            Ocean.Proto.InviteToGroup.Opcode result = default(Ocean.Proto.InviteToGroup.Opcode);
             int rawValue = source.ReadInt32();
             switch (rawValue) {
                 case 0xa5:
-                    result = Ocean.InviteToGroup.Opcode.ITG;
+                    result = Ocean.Proto.InviteToGroup.Opcode.OPCODE;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(Ocean.InviteToGroup.Opcode), rawValue);
+                    source.ThrowEnumException(typeof(Ocean.Proto.InviteToGroup.Opcode), rawValue);
                     break;
             }
             return result;
         }
         
-        private static void Write(Ocean.Item value, ProtoBuf.ProtoWriter dest) {
-            if ((value.GetType() != typeof(Ocean.Item))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.Item), value.GetType());
+        private static void Write(Ocean.Proto.Item value, ProtoBuf.ProtoWriter dest) {
+            if ((value.GetType() != typeof(Ocean.Proto.Item))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.Proto.Item), value.GetType());
             }
             if (value.transient_idSpecified) {
                 uint transientId = value.transient_id;
@@ -500,13 +500,13 @@ namespace Ocean.Proto {
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
-        private static Ocean.Item Read(Ocean.Item instance, ProtoBuf.ProtoReader source) {
+        private static Ocean.Proto.Item Read(Ocean.Proto.Item instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
                         if ((instance == null)) {
-                            Ocean.Item __newInstance = new Ocean.Item();
+                            Ocean.Proto.Item __newInstance = new Ocean.Proto.Item();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -517,7 +517,7 @@ namespace Ocean.Proto {
                     }
                     case 2: {
                         if ((instance == null)) {
-                            Ocean.Item __newInstance = new Ocean.Item();
+                            Ocean.Proto.Item __newInstance = new Ocean.Proto.Item();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -528,7 +528,7 @@ namespace Ocean.Proto {
                     }
                     case 3: {
                         if ((instance == null)) {
-                            Ocean.Item __newInstance = new Ocean.Item();
+                            Ocean.Proto.Item __newInstance = new Ocean.Proto.Item();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -539,7 +539,7 @@ namespace Ocean.Proto {
                     }
                     case 4: {
                         if ((instance == null)) {
-                            Ocean.Item __newInstance = new Ocean.Item();
+                            Ocean.Proto.Item __newInstance = new Ocean.Proto.Item();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -565,7 +565,7 @@ namespace Ocean.Proto {
                     }
                     case 5: {
                         if ((instance == null)) {
-                            Ocean.Item __newInstance = new Ocean.Item();
+                            Ocean.Proto.Item __newInstance = new Ocean.Proto.Item();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -577,7 +577,7 @@ namespace Ocean.Proto {
                     }
                     case 6: {
                         if ((instance == null)) {
-                            Ocean.Item __newInstance = new Ocean.Item();
+                            Ocean.Proto.Item __newInstance = new Ocean.Proto.Item();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -589,7 +589,7 @@ namespace Ocean.Proto {
                     }
                     case 8: {
                         if ((instance == null)) {
-                            Ocean.Item __newInstance = new Ocean.Item();
+                            Ocean.Proto.Item __newInstance = new Ocean.Proto.Item();
                             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
@@ -600,24 +600,24 @@ namespace Ocean.Proto {
                     }
                 }
                 if ((instance == null)) {
-                    Ocean.Item __newInstance = new Ocean.Item();
+                    Ocean.Proto.Item __newInstance = new Ocean.Proto.Item();
                     ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                     instance = __newInstance;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                Ocean.Item __newInstance = new Ocean.Item();
+                Ocean.Proto.Item __newInstance = new Ocean.Proto.Item();
                 ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                 instance = __newInstance;
             }
             return instance;
         }
         
-        private static void Write(Ocean.Item.Opcode value, ProtoBuf.ProtoWriter dest) {
+        private static void Write(Ocean.Proto.Item.Opcode value, ProtoBuf.ProtoWriter dest) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value) {
-                case Ocean.Item.Opcode._ITEM_FCS:
+                case Ocean.Proto.Item.Opcode.OPCODE:
                     ProtoBuf.ProtoWriter.WriteInt32(0x14, dest);
                     break;
                 default:
@@ -626,23 +626,23 @@ namespace Ocean.Proto {
             }
         }
         
-        private static Ocean.Item.Opcode Read(Ocean.Item.Opcode value, ProtoBuf.ProtoReader source) {
-            Ocean.Item.Opcode result = default(Ocean.Item.Opcode);
+        private static Ocean.Proto.Item.Opcode Read(Ocean.Proto.Item.Opcode value, ProtoBuf.ProtoReader source) {
+            Ocean.Proto.Item.Opcode result = default(Ocean.Proto.Item.Opcode);
             int rawValue = source.ReadInt32();
             switch (rawValue) {
                 case 0x14:
-                    result = Ocean.Item.Opcode._ITEM_FCS;
+                    result = Ocean.Proto.Item.Opcode.OPCODE;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(Ocean.Item.Opcode), rawValue);
+                    source.ThrowEnumException(typeof(Ocean.Proto.Item.Opcode), rawValue);
                     break;
             }
             return result;
         }
         
-        private static void Write(Ocean.ItemActivate value, ProtoBuf.ProtoWriter dest) {
-            if ((value.GetType() != typeof(Ocean.ItemActivate))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.ItemActivate), value.GetType());
+        private static void Write(Ocean.Proto.ItemActivate value, ProtoBuf.ProtoWriter dest) {
+            if ((value.GetType() != typeof(Ocean.Proto.ItemActivate))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Ocean.Proto.ItemActivate), value.GetType());
             }
             uint num = value.skill_index;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -660,14 +660,14 @@ namespace Ocean.Proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
                 ProtoBuf.ProtoWriter.WriteSingle(range, dest);
             }
-            Ocean.Vector3 position = value.position;
+            Ocean.Proto.Vector3 position = value.position;
             if ((position != null)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
                 ProtoBuf.SubItemToken __token_position = ProtoBuf.ProtoWriter.StartSubItem(position, dest);
                 Write(position, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(__token_position, dest);
             }
-            Ocean.Vector3 velocity = value.velocity;
+            Ocean.Proto.Vector3 velocity = value.velocity;
             if ((velocity != null)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
                 ProtoBuf.SubItemToken __token_velocity = ProtoBuf.ProtoWriter.StartSubItem(velocity, dest);

@@ -151,7 +151,7 @@ namespace Ocean.Proto
 		private static void Write(Leaderboard.Opcode value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == Leaderboard.Opcode.RESP_LIST)
+			if (value == Leaderboard.Opcode.OPCODE)
 			{
 				ProtoWriter.WriteInt32(129, writer);
 			}
@@ -167,7 +167,7 @@ namespace Ocean.Proto
 			int i = reader.ReadInt32();
 			if (i == 129)
 			{
-				RESP_LIST = Leaderboard.Opcode.RESP_LIST;
+				RESP_LIST = Leaderboard.Opcode.OPCODE;
 			} else {
 				reader.ThrowEnumException(typeof(Leaderboard.Opcode), i);
 			}
@@ -177,15 +177,15 @@ namespace Ocean.Proto
 		private static void Write(Leaderboard.Type value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == Leaderboard.Type.FIRST_FIFTY)
+			if (value == Leaderboard.Type.GLOBAL_INFAMY)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (value == Leaderboard.Type.YOUR_RANK)
+			else if (value == Leaderboard.Type.GUILD_INFAMY)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 			}
-			else if (value == Leaderboard.Type.GUILD_PROGRESS)
+			else if (value == Leaderboard.Type.GLOBAL_GUILD)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 			}
@@ -201,11 +201,11 @@ namespace Ocean.Proto
 			int i = reader.ReadInt32();
 			if (i == 1)
 			{
-				FIRST_FIFTY = Leaderboard.Type.FIRST_FIFTY;
+				FIRST_FIFTY = Leaderboard.Type.GLOBAL_INFAMY;
 			} else if (i == 2) {
-				FIRST_FIFTY = Leaderboard.Type.YOUR_RANK;
+				FIRST_FIFTY = Leaderboard.Type.GUILD_INFAMY;
 			} else if (i == 3) {
-				FIRST_FIFTY = Leaderboard.Type.GUILD_PROGRESS;
+				FIRST_FIFTY = Leaderboard.Type.GLOBAL_GUILD;
 			} else {
 				reader.ThrowEnumException(typeof(Leaderboard.Type), i);
 			}
@@ -263,7 +263,7 @@ namespace Ocean.Proto
 		private static void Write(Leave.Opcode value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == Leave.Opcode.PLAYER_LEAVE)
+			if (value == Leave.Opcode.OPCODE)
 			{
 				ProtoWriter.WriteInt32(7, writer);
 			}
@@ -279,7 +279,7 @@ namespace Ocean.Proto
 			int i = reader.ReadInt32();
 			if (i == 7)
 			{
-				PLAYER_LEAVE = Leave.Opcode.PLAYER_LEAVE;
+				PLAYER_LEAVE = Leave.Opcode.OPCODE;
 			} else {
 				reader.ThrowEnumException(typeof(Leave.Opcode), i);
 			}
@@ -377,7 +377,7 @@ namespace Ocean.Proto
 		private static void Write(LeaveGroup.Opcode value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == LeaveGroup.Opcode.SELF_LEAVE)
+			if (value == LeaveGroup.Opcode.OPCODE)
 			{
 				ProtoWriter.WriteInt32(167, writer);
 			}
@@ -393,7 +393,7 @@ namespace Ocean.Proto
 			int i = reader.ReadInt32();
 			if (i == 167)
 			{
-				SELF_LEAVE = LeaveGroup.Opcode.SELF_LEAVE;
+				SELF_LEAVE = LeaveGroup.Opcode.OPCODE;
 			} else {
 				reader.ThrowEnumException(typeof(LeaveGroup.Opcode), i);
 			}
@@ -434,7 +434,7 @@ namespace Ocean.Proto
 		private static void Write(LeaveMatch.Opcode value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == LeaveMatch.Opcode.CONFIRM_PLAYER)
+			if (value == LeaveMatch.Opcode.OPCODE)
 			{
 				ProtoWriter.WriteInt32(13, writer);
 			}
@@ -450,7 +450,7 @@ namespace Ocean.Proto
 			int i = reader.ReadInt32();
 			if (i == 13)
 			{
-				CONFIRM_PLAYER = LeaveMatch.Opcode.CONFIRM_PLAYER;
+				CONFIRM_PLAYER = LeaveMatch.Opcode.OPCODE;
 			} else {
 				reader.ThrowEnumException(typeof(LeaveMatch.Opcode), i);
 			}
@@ -508,7 +508,7 @@ namespace Ocean.Proto
 		private static void Write(LeftGroup.Opcode value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == LeftGroup.Opcode.LEFT)
+			if (value == LeftGroup.Opcode.OPCODE)
 			{
 				ProtoWriter.WriteInt32(196, writer);
 			}
@@ -524,7 +524,7 @@ namespace Ocean.Proto
 			int i = reader.ReadInt32();
 			if (i == 196)
 			{
-				LEFT = LeftGroup.Opcode.LEFT;
+				LEFT = LeftGroup.Opcode.OPCODE;
 			} else {
 				reader.ThrowEnumException(typeof(LeftGroup.Opcode), i);
 			}
@@ -788,7 +788,7 @@ namespace Ocean.Proto
 		private static void Write(LoadMap.Opcode value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == LoadMap.Opcode.LOAD)
+			if (value == LoadMap.Opcode.OPCODE)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 			}
@@ -804,7 +804,7 @@ namespace Ocean.Proto
 			int i = reader.ReadInt32();
 			if (i == 2)
 			{
-				@LOAD = LoadMap.Opcode.LOAD;
+				@LOAD = LoadMap.Opcode.OPCODE;
 			} else {
 				reader.ThrowEnumException(typeof(LoadMap.Opcode), i);
 			}
@@ -830,7 +830,7 @@ namespace Ocean.Proto
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (scope2 == LocalChat.Scope.ALL)
+			else if (scope2 == LocalChat.Scope.INSTANCE)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 			}
@@ -878,7 +878,7 @@ namespace Ocean.Proto
 					{
 						scope = LocalChat.Scope.TEAM;
 					} else if (num3 == 2) {
-						scope = LocalChat.Scope.ALL;
+						scope = LocalChat.Scope.INSTANCE;
 					} else {
 						reader.ThrowEnumException(typeof(LocalChat.Scope), num3);
 					}
@@ -922,7 +922,7 @@ namespace Ocean.Proto
 		private static void Write(LocalChat.Opcode value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == LocalChat.Opcode.LOCAL_CHAT)
+			if (value == LocalChat.Opcode.OPCODE)
 			{
 				ProtoWriter.WriteInt32(154, writer);
 			}
@@ -938,7 +938,7 @@ namespace Ocean.Proto
 			int i = reader.ReadInt32();
 			if (i == 154)
 			{
-				LOCAL_CHAT = LocalChat.Opcode.LOCAL_CHAT;
+				LOCAL_CHAT = LocalChat.Opcode.OPCODE;
 			} else {
 				reader.ThrowEnumException(typeof(LocalChat.Opcode), i);
 			}
@@ -952,7 +952,7 @@ namespace Ocean.Proto
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (value == LocalChat.Scope.ALL)
+			else if (value == LocalChat.Scope.INSTANCE)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 			}

@@ -14,7 +14,7 @@ namespace Ocean.Proto {
                 global::System.Collections.Generic.List<uint> tmp2 = (global::System.Collections.Generic.List<uint>)obj.transient_id;
                 foreach(uint item in tmp2)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32((uint)item, dest);
                 }
             }
@@ -32,7 +32,7 @@ namespace Ocean.Proto {
             
             if(obj.inventory_slotsSpecified) {
                 uint oval4 = (uint)obj.inventory_slots;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval4, dest);
             }
             
@@ -53,7 +53,7 @@ namespace Ocean.Proto {
                     }
                     if(source.WireType == WireType.String) {
                         global::ProtoBuf.SubItemToken tok = ProtoReader.StartSubItem(source);
-                        while(ProtoReader.HasSubValue(WireType.Varint, source)) tmp5.Add(source.ReadUInt32());
+                        while(ProtoReader.HasSubValue(WireType.Variant, source)) tmp5.Add(source.ReadUInt32());
                         ProtoReader.EndSubItem(tok, source);
                     } else {
                         int tmpFieldNumber = source.FieldNumber;
@@ -97,10 +97,10 @@ namespace Ocean.Proto {
 
         private static void Write(global::Ocean.Proto.OpenResult.Opcode value, global::ProtoBuf.ProtoWriter obj)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, obj);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, obj);
             switch(value)
             {
-                case global::Ocean.Proto.OpenResult.Opcode.TYPE_OPEN_RESULT:
+                case global::Ocean.Proto.OpenResult.Opcode.OPCODE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)106, obj);
                 break;
                 default:
@@ -147,10 +147,10 @@ namespace Ocean.Proto {
 
         private static void Write(global::Ocean.Proto.OutOfSync.Opcode value, global::ProtoBuf.ProtoWriter obj)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, obj);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, obj);
             switch(value)
             {
-                case global::Ocean.Proto.OutOfSync.Opcode.TYPE_OUT_OF_SYNC:
+                case global::Ocean.Proto.OutOfSync.Opcode.OPCODE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)15, obj);
                 break;
                 default:
@@ -178,7 +178,7 @@ namespace Ocean.Proto {
             
             {
                 uint oval7 = (uint)obj.object_id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval7, dest);
             }
             
@@ -204,7 +204,7 @@ namespace Ocean.Proto {
             
             if(obj.timestampSpecified) {
                 uint oval11 = (uint)obj.timestamp;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval11, dest);
             }
             
@@ -236,7 +236,7 @@ namespace Ocean.Proto {
             
             if(obj.input_latencySpecified) {
                 uint oval15 = (uint)obj.input_latency;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval15, dest);
             }
             
@@ -360,10 +360,10 @@ namespace Ocean.Proto {
 
         private static void Write(global::Ocean.Proto.PhysUpdate.Opcode value, global::ProtoBuf.ProtoWriter obj)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, obj);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, obj);
             switch(value)
             {
-                case global::Ocean.Proto.PhysUpdate.Opcode.TYPE_PHYS_UPDATE:
+                case global::Ocean.Proto.PhysUpdate.Opcode.OPCODE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)25, obj);
                 break;
                 default:
@@ -391,19 +391,19 @@ namespace Ocean.Proto {
             
             {
                 uint oval24 = (uint)obj.crew_member_id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval24, dest);
             }
             
             {
                 uint oval25 = (uint)obj.level;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval25, dest);
             }
             
             {
                 uint oval26 = (uint)obj.talent_index;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval26, dest);
             }
             
@@ -444,10 +444,10 @@ namespace Ocean.Proto {
 
         private static void Write(global::Ocean.Proto.PickTalent.Opcode value, global::ProtoBuf.ProtoWriter obj)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, obj);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, obj);
             switch(value)
             {
-                case global::Ocean.Proto.PickTalent.Opcode.TYPE_PICK_TALENT:
+                case global::Ocean.Proto.PickTalent.Opcode.OPCODE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)150, obj);
                 break;
                 default:
@@ -475,7 +475,7 @@ namespace Ocean.Proto {
             
             {
                 uint oval27 = (uint)obj.user_id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval27, dest);
             }
             
@@ -487,31 +487,31 @@ namespace Ocean.Proto {
             
             {
                 uint oval29 = (uint)obj.captain_level;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval29, dest);
             }
             
             {
                 uint oval30 = (uint)obj.infamy;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval30, dest);
             }
             
             {
                 uint oval31 = (uint)obj.battle_count;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval31, dest);
             }
             
             {
                 uint oval32 = (uint)obj.win_count;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval32, dest);
             }
             
             {
                 uint oval33 = (uint)obj.kills;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval33, dest);
             }
             
@@ -519,7 +519,7 @@ namespace Ocean.Proto {
                 global::System.Collections.Generic.List<uint> tmp34 = (global::System.Collections.Generic.List<uint>)obj.favourite_ships;
                 foreach(uint item in tmp34)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32((uint)item, dest);
                 }
             }
@@ -528,7 +528,7 @@ namespace Ocean.Proto {
                 global::System.Collections.Generic.List<uint> tmp35 = (global::System.Collections.Generic.List<uint>)obj.favourite_items;
                 foreach(uint item in tmp35)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32((uint)item, dest);
                 }
             }
@@ -552,7 +552,7 @@ namespace Ocean.Proto {
             
             {
                 uint oval38 = (uint)obj.country;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval38, dest);
             }
             
@@ -611,7 +611,7 @@ namespace Ocean.Proto {
                     }
                     if(source.WireType == WireType.String) {
                         global::ProtoBuf.SubItemToken tok = ProtoReader.StartSubItem(source);
-                        while(ProtoReader.HasSubValue(WireType.Varint, source)) tmp42.Add(source.ReadUInt32());
+                        while(ProtoReader.HasSubValue(WireType.Variant, source)) tmp42.Add(source.ReadUInt32());
                         ProtoReader.EndSubItem(tok, source);
                     } else {
                         int tmpFieldNumber = source.FieldNumber;
@@ -628,7 +628,7 @@ namespace Ocean.Proto {
                     }
                     if(source.WireType == WireType.String) {
                         global::ProtoBuf.SubItemToken tok = ProtoReader.StartSubItem(source);
-                        while(ProtoReader.HasSubValue(WireType.Varint, source)) tmp43.Add(source.ReadUInt32());
+                        while(ProtoReader.HasSubValue(WireType.Variant, source)) tmp43.Add(source.ReadUInt32());
                         ProtoReader.EndSubItem(tok, source);
                     } else {
                         int tmpFieldNumber = source.FieldNumber;
@@ -680,13 +680,13 @@ namespace Ocean.Proto {
             
             {
                 uint oval45 = (uint)obj.id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval45, dest);
             }
             
             {
                 uint oval46 = (uint)obj.count;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32((uint)oval46, dest);
             }
             

@@ -23,7 +23,7 @@ namespace Ocean.Proto {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(value) {
 				
-				case Ocean.Proto.PlayerProfile.Opcode.PlayerProfile : ProtoWriter.WriteInt32((int)Ocean.Proto.PlayerProfile.Opcode.PlayerProfile, dest);break;
+				case Ocean.Proto.PlayerProfile.Opcode.OPCODE : ProtoWriter.WriteInt32((int)Ocean.Proto.PlayerProfile.Opcode.OPCODE, dest);break;
 				default : ProtoWriter.ThrowEnumException(dest, value);break;
 			}
 		}
@@ -32,7 +32,7 @@ namespace Ocean.Proto {
 			int i = source.ReadInt32();
 			switch(i) {
 				
-				case (int)Ocean.Proto.PlayerProfile.Opcode.PlayerProfile : result = Ocean.Proto.PlayerProfile.Opcode.PlayerProfile; break;
+				case (int)Ocean.Proto.PlayerProfile.Opcode.OPCODE : result = Ocean.Proto.PlayerProfile.Opcode.OPCODE; break;
 				default: source.ThrowEnumException(typeof(Ocean.Proto.PlayerProfile.Opcode), i); break;
 			}
 			return result;
@@ -64,7 +64,7 @@ namespace Ocean.Proto {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(value) {
 				
-				case Ocean.Proto.PlayerProfileGetFailed.Opcode.PlayerProfileGetFailed : ProtoWriter.WriteInt32((int)Ocean.Proto.PlayerProfileGetFailed.Opcode.PlayerProfileGetFailed, dest);break;
+				case Ocean.Proto.PlayerProfileGetFailed.Opcode.OPCODE : ProtoWriter.WriteInt32((int)Ocean.Proto.PlayerProfileGetFailed.Opcode.OPCODE, dest);break;
 				default : ProtoWriter.ThrowEnumException(dest, value);break;
 			}
 		}
@@ -73,7 +73,7 @@ namespace Ocean.Proto {
 			int i = source.ReadInt32();
 			switch(i) {
 				
-				case (int)Ocean.Proto.PlayerProfileGetFailed.Opcode.PlayerProfileGetFailed : result = Ocean.Proto.PlayerProfileGetFailed.Opcode.PlayerProfileGetFailed; break;
+				case (int)Ocean.Proto.PlayerProfileGetFailed.Opcode.OPCODE : result = Ocean.Proto.PlayerProfileGetFailed.Opcode.OPCODE; break;
 				default: source.ThrowEnumException(typeof(Ocean.Proto.PlayerProfileGetFailed.Opcode), i); break;
 			}
 			return result;
@@ -131,7 +131,7 @@ namespace Ocean.Proto {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(value) {
 				
-				case Ocean.Proto.Projectile.Opcode.Projectile : ProtoWriter.WriteInt32((int)Ocean.Proto.Projectile.Opcode.Projectile, dest);break;
+				case Ocean.Proto.Projectile.Opcode.OPCODE : ProtoWriter.WriteInt32((int)Ocean.Proto.Projectile.Opcode.OPCODE, dest);break;
 				default : ProtoWriter.ThrowEnumException(dest, value);break;
 			}
 		}
@@ -140,7 +140,7 @@ namespace Ocean.Proto {
 			int i = source.ReadInt32();
 			switch(i) {
 				
-				case (int)Ocean.Proto.Projectile.Opcode.Projectile : result = Ocean.Proto.Projectile.Opcode.Projectile; break;
+				case (int)Ocean.Proto.Projectile.Opcode.OPCODE : result = Ocean.Proto.Projectile.Opcode.OPCODE; break;
 				default: source.ThrowEnumException(typeof(Ocean.Proto.Projectile.Opcode), i); break;
 			}
 			return result;
@@ -196,7 +196,7 @@ namespace Ocean.Proto {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(value) {
 				
-				case Ocean.Proto.ProjectileCreate.Opcode.ProjectileCreate : ProtoWriter.WriteInt32((int)Ocean.Proto.ProjectileCreate.Opcode.ProjectileCreate, dest);break;
+				case Ocean.Proto.ProjectileCreate.Opcode.OPCODE : ProtoWriter.WriteInt32((int)Ocean.Proto.ProjectileCreate.Opcode.OPCODE, dest);break;
 				default : ProtoWriter.ThrowEnumException(dest, value);break;
 			}
 		}
@@ -205,7 +205,7 @@ namespace Ocean.Proto {
 			int i = source.ReadInt32();
 			switch(i) {
 				
-				case (int)Ocean.Proto.ProjectileCreate.Opcode.ProjectileCreate : result = Ocean.Proto.ProjectileCreate.Opcode.ProjectileCreate; break;
+				case (int)Ocean.Proto.ProjectileCreate.Opcode.OPCODE : result = Ocean.Proto.ProjectileCreate.Opcode.OPCODE; break;
 				default: source.ThrowEnumException(typeof(Ocean.Proto.ProjectileCreate.Opcode), i); break;
 			}
 			return result;
@@ -278,7 +278,7 @@ namespace Ocean.Proto {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(value) {
 				
-				case Ocean.Proto.ProjectileDestroy.Opcode.ProjectileDestroy : ProtoWriter.WriteInt32((int)Ocean.Proto.ProjectileDestroy.Opcode.ProjectileDestroy, dest);break;
+				case Ocean.Proto.ProjectileDestroy.Opcode.OPCODE : ProtoWriter.WriteInt32((int)Ocean.Proto.ProjectileDestroy.Opcode.OPCODE, dest);break;
 				default : ProtoWriter.ThrowEnumException(dest, value);break;
 			}
 		}
@@ -287,7 +287,7 @@ namespace Ocean.Proto {
 			int i = source.ReadInt32();
 			switch(i) {
 				
-				case (int)Ocean.Proto.ProjectileDestroy.Opcode.ProjectileDestroy : result = Ocean.Proto.ProjectileDestroy.Opcode.ProjectileDestroy; break;
+				case (int)Ocean.Proto.ProjectileDestroy.Opcode.OPCODE : result = Ocean.Proto.ProjectileDestroy.Opcode.OPCODE; break;
 				default: source.ThrowEnumException(typeof(Ocean.Proto.ProjectileDestroy.Opcode), i); break;
 			}
 			return result;

@@ -119,7 +119,7 @@ namespace Ocean.Proto
 		private static void Write(Quit.Opcode a, ProtoWriter b)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != Quit.Opcode.OP_QUIT)
+			if (a != Quit.Opcode.OPCODE)
 			{
 				ProtoWriter.ThrowEnumException(b, a);
 			}
@@ -139,7 +139,7 @@ namespace Ocean.Proto
 			}
 			else
 			{
-				result = Quit.Opcode.OP_QUIT;
+				result = Quit.Opcode.OPCODE;
 			}
 			return result;
 		}
@@ -346,7 +346,7 @@ namespace Ocean.Proto
 		private static void Write(Ray.Opcode a, ProtoWriter b)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != Ray.Opcode.RAYOP)
+			if (a != Ray.Opcode.OPCODE)
 			{
 				ProtoWriter.ThrowEnumException(b, a);
 			}
@@ -366,7 +366,7 @@ namespace Ocean.Proto
 			}
 			else
 			{
-				result = Ray.Opcode.RAYOP;
+				result = Ray.Opcode.OPCODE;
 			}
 			return result;
 		}
@@ -381,11 +381,11 @@ namespace Ocean.Proto
 			{
 				RayStatus status = a.status;
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				if (status != RayStatus.COLLIDED)
+				if (status != RayStatus.RayHit)
 				{
-					if (status != RayStatus.NOHIT)
+					if (status != RayStatus.RayNoHit)
 					{
-						if (status != RayStatus.FAILED)
+						if (status != RayStatus.RayError)
 						{
 							ProtoWriter.ThrowEnumException(b, status);
 						}
@@ -442,17 +442,17 @@ namespace Ocean.Proto
 							}
 							else
 							{
-								status = RayStatus.FAILED;
+								status = RayStatus.RayError;
 							}
 						}
 						else
 						{
-							status = RayStatus.NOHIT;
+							status = RayStatus.RayNoHit;
 						}
 					}
 					else
 					{
-						status = RayStatus.COLLIDED;
+						status = RayStatus.RayHit;
 					}
 					a.status = status;
 					a.statusSpecified = true;
@@ -470,7 +470,7 @@ namespace Ocean.Proto
 		private static void Write(RayResult.Opcode a, ProtoWriter b)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != RayResult.Opcode.OP_RAYRESULT)
+			if (a != RayResult.Opcode.OPCODE)
 			{
 				ProtoWriter.ThrowEnumException(b, a);
 			}
@@ -490,7 +490,7 @@ namespace Ocean.Proto
 			}
 			else
 			{
-				result = RayResult.Opcode.OP_RAYRESULT;
+				result = RayResult.Opcode.OPCODE;
 			}
 			return result;
 		}
@@ -498,11 +498,11 @@ namespace Ocean.Proto
 		private static void Write(RayStatus a, ProtoWriter b)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != RayStatus.COLLIDED)
+			if (a != RayStatus.RayHit)
 			{
-				if (a != RayStatus.NOHIT)
+				if (a != RayStatus.RayNoHit)
 				{
-					if (a != RayStatus.FAILED)
+					if (a != RayStatus.RayError)
 					{
 						ProtoWriter.ThrowEnumException(b, a);
 					}
@@ -538,17 +538,17 @@ namespace Ocean.Proto
 					}
 					else
 					{
-						result2 = RayStatus.FAILED;
+						result2 = RayStatus.RayError;
 					}
 				}
 				else
 				{
-					result2 = RayStatus.NOHIT;
+					result2 = RayStatus.RayNoHit;
 				}
 			}
 			else
 			{
-				result2 = RayStatus.COLLIDED;
+				result2 = RayStatus.RayHit;
 			}
 			return result2;
 		}
@@ -604,7 +604,7 @@ namespace Ocean.Proto
 		private static void Write(RefuseInviteOrRetractJoinRequest.Opcode a, ProtoWriter b)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != RefuseInviteOrRetractJoinRequest.Opcode.OP_REFUSE_INVITE_OR_RETRACT_JOIN_REQUEST)
+			if (a != RefuseInviteOrRetractJoinRequest.Opcode.OPCODE)
 			{
 				ProtoWriter.ThrowEnumException(b, a);
 			}
@@ -624,7 +624,7 @@ namespace Ocean.Proto
 			}
 			else
 			{
-				result = RefuseInviteOrRetractJoinRequest.Opcode.OP_REFUSE_INVITE_OR_RETRACT_JOIN_REQUEST;
+				result = RefuseInviteOrRetractJoinRequest.Opcode.OPCODE;
 			}
 			return result;
 		}
@@ -745,7 +745,7 @@ namespace Ocean.Proto
 		private static void Write(RemoveBoat.Opcode a, ProtoWriter b)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != RemoveBoat.Opcode.OP_REMOVE_BOAT)
+			if (a != RemoveBoat.Opcode.OPCODE)
 			{
 				ProtoWriter.ThrowEnumException(b, a);
 			}
@@ -765,7 +765,7 @@ namespace Ocean.Proto
 			}
 			else
 			{
-				result = RemoveBoat.Opcode.OP_REMOVE_BOAT;
+				result = RemoveBoat.Opcode.OPCODE;
 			}
 			return result;
 		}
@@ -821,7 +821,7 @@ namespace Ocean.Proto
 		private static void Write(RemoveFriend.Opcode a, ProtoWriter b)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != RemoveFriend.Opcode.OP_REMOVE_FRIEND)
+			if (a != RemoveFriend.Opcode.OPCODE)
 			{
 				ProtoWriter.ThrowEnumException(b, a);
 			}
@@ -841,7 +841,7 @@ namespace Ocean.Proto
 			}
 			else
 			{
-				result = RemoveFriend.Opcode.OP_REMOVE_FRIEND;
+				result = RemoveFriend.Opcode.OPCODE;
 			}
 			return result;
 		}
@@ -919,7 +919,7 @@ namespace Ocean.Proto
 		private static void Write(RemoveInventory.Opcode a, ProtoWriter b)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != RemoveInventory.Opcode.OP_REMOVE_INVENTORY)
+			if (a != RemoveInventory.Opcode.OPCODE)
 			{
 				ProtoWriter.ThrowEnumException(b, a);
 			}
@@ -939,7 +939,7 @@ namespace Ocean.Proto
 			}
 			else
 			{
-				result = RemoveInventory.Opcode.OP_REMOVE_INVENTORY;
+				result = RemoveInventory.Opcode.OPCODE;
 			}
 			return result;
 		}
@@ -995,7 +995,7 @@ namespace Ocean.Proto
 		private static void Write(RemoveObject.Opcode a, ProtoWriter b)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (a != RemoveObject.Opcode.OP_REMOVE_OBJECT)
+			if (a != RemoveObject.Opcode.OPCODE)
 			{
 				ProtoWriter.ThrowEnumException(b, a);
 			}
@@ -1015,7 +1015,7 @@ namespace Ocean.Proto
 			}
 			else
 			{
-				result = RemoveObject.Opcode.OP_REMOVE_OBJECT;
+				result = RemoveObject.Opcode.OPCODE;
 			}
 			return result;
 		}

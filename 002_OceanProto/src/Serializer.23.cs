@@ -4,18 +4,14 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 using Ocean.Data;
-using Ocean.Data.Chat;
-using Ocean.Data.Group;
-using Ocean.Data.User;
-using Ocean.Messages;
 
-using Self = Ocean.Messages.Online.Self;
-using SellItem = Ocean.Messages.Marketplace.SellItem;
-using SetGroupMemberFlags = Ocean.Messages.Group.SetGroupMemberFlags;
-using SetGuildProperties = Ocean.Messages.Group.SetGuildProperties;
-using ServerMaintenance = Ocean.Messages.Server.ServerMaintenance;
-using SessionEnded = Ocean.Messages.Session.SessionEnded;
-using SequenceUpdate = Ocean.Messages.Sequence.SequenceUpdate;
+using Self = Ocean.Proto.Self;
+using SellItem = Ocean.Proto.SellItem;
+using SetGroupMemberFlags = Ocean.Proto.SetGroupMemberFlags;
+using SetGuildProperties = Ocean.Proto.SetGuildProperties;
+using ServerMaintenance = Ocean.Proto.ServerMaintenance;
+using SessionEnded = Ocean.Proto.SessionEnded;
+using SequenceUpdate = Ocean.Proto.SequenceUpdate;
 
 
 namespace Ocean.Proto
@@ -26,7 +22,7 @@ namespace Ocean.Proto
 		private static void Write(Self a, ProtoBuf.ProtoWriter b) {
 			if (((object)(a.GetType())) != typeof(Self)) ThrowUnexpectedSubtype(typeof(Self), a.GetType());
 			uint c = a.client_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(c, b);
 			string d = a.username;
 			if(d != null) {
@@ -34,18 +30,18 @@ namespace Ocean.Proto
 				ProtoBuf.ProtoWriter.WriteString(d, b);
 			}
 			long e = a.clock_offset;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt64(e, b);
 			if(a.infamySpecified) {
 				uint f = a.infamy;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteUInt32(f, b);
 			}
 			uint g = a.xp;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(g, b);
 			uint h = a.team;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(h, b);
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -86,20 +82,20 @@ namespace Ocean.Proto
 			return a;
 		}
 		private static void Write(Self.Opcode a, ProtoBuf.ProtoWriter b) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-			if(a == Self.Opcode.CL_Self) { ProtoBuf.ProtoWriter.WriteInt32(8, b); }
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(a == Self.Opcode.OPCODE) { ProtoBuf.ProtoWriter.WriteInt32(8, b); }
 			else ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 		}
 		private static Self.Opcode Read(Self.Opcode a, ProtoBuf.ProtoReader b) {
 			Self.Opcode c = default(Self.Opcode);
 			int d = b.ReadInt32();
-			if(d == 8) { c = Self.Opcode.CL_Self; } else b.ThrowEnumException(typeof(Self.Opcode), d);
+			if(d == 8) { c = Self.Opcode.OPCODE; } else b.ThrowEnumException(typeof(Self.Opcode), d);
 			return c;
 		}
 		private static void Write(SellItem a, ProtoBuf.ProtoWriter b) {
 			if (((object)(a.GetType())) != typeof(SellItem)) ThrowUnexpectedSubtype(typeof(SellItem), a.GetType());
 			uint c = a.transient_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(c, b);
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -119,14 +115,14 @@ namespace Ocean.Proto
 			return a;
 		}
 		private static void Write(SellItem.Opcode a, ProtoBuf.ProtoWriter b) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-			if(a == SellItem.Opcode.CL_SellItem) { ProtoBuf.ProtoWriter.WriteInt32(125, b); }
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(a == SellItem.Opcode.OPCODE) { ProtoBuf.ProtoWriter.WriteInt32(125, b); }
 			else ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 		}
 		private static SellItem.Opcode Read(SellItem.Opcode a, ProtoBuf.ProtoReader b) {
 			SellItem.Opcode c = default(SellItem.Opcode);
 			int d = b.ReadInt32();
-			if(d == 125) { c = SellItem.Opcode.CL_SellItem; } else b.ThrowEnumException(typeof(SellItem.Opcode), d);
+			if(d == 125) { c = SellItem.Opcode.OPCODE; } else b.ThrowEnumException(typeof(SellItem.Opcode), d);
 			return c;
 		}
 		private static void Write(SequenceUpdate a, ProtoBuf.ProtoWriter b) {
@@ -143,30 +139,30 @@ namespace Ocean.Proto
 			return a;
 		}
 		private static void Write(SequenceUpdate.Opcode a, ProtoBuf.ProtoWriter b) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-			if(a == SequenceUpdate.Opcode.CL_SequenceUpdate) { ProtoBuf.ProtoWriter.WriteInt32(55, b); }
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(a == SequenceUpdate.Opcode.OPCODE) { ProtoBuf.ProtoWriter.WriteInt32(55, b); }
 			else ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 		}
 		private static SequenceUpdate.Opcode Read(SequenceUpdate.Opcode a, ProtoBuf.ProtoReader b) {
 			SequenceUpdate.Opcode c = default(SequenceUpdate.Opcode);
 			int d = b.ReadInt32();
-			if(d == 55) { c = SequenceUpdate.Opcode.CL_SequenceUpdate; } else b.ThrowEnumException(typeof(SequenceUpdate.Opcode), d);
+			if(d == 55) { c = SequenceUpdate.Opcode.OPCODE; } else b.ThrowEnumException(typeof(SequenceUpdate.Opcode), d);
 			return c;
 		}
 		private static void Write(ServerMaintenance a, ProtoBuf.ProtoWriter b) {
 			if (((object)(a.GetType())) != typeof(ServerMaintenance)) ThrowUnexpectedSubtype(typeof(ServerMaintenance), a.GetType());
 			ServerMaintenance.Scope c = a.scope;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch (c) {
-				case ServerMaintenance.Scope.Connection: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-				case ServerMaintenance.Scope.Frame: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+				case ServerMaintenance.Scope.Global: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+				case ServerMaintenance.Scope.Realtime: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(b, c); break;
 			}
 			uint d = a.lockdown_frame_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(d, b);
 			uint e = a.shutdown_frame_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(e, b);
 			string f = a.message_id;
 			if(f != null) {
@@ -175,7 +171,7 @@ namespace Ocean.Proto
 			}
 			if(a.estimated_downtimeSpecified) {
 				uint g = a.estimated_downtime;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteUInt32(g, b);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -188,8 +184,8 @@ namespace Ocean.Proto
 					if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new ServerMaintenance(), b);
 					int g = b.ReadInt32();
 					switch(g) {
-						case 0: c = ServerMaintenance.Scope.Connection; break;
-						case 1: c = ServerMaintenance.Scope.Frame; break;
+						case 0: c = ServerMaintenance.Scope.Global; break;
+						case 1: c = ServerMaintenance.Scope.Realtime; break;
 						default: b.ThrowEnumException(typeof(ServerMaintenance.Scope), g); break;
 					}
 					a.scope = c;
@@ -219,39 +215,39 @@ namespace Ocean.Proto
 			return a;
 		}
 		private static void Write(ServerMaintenance.Opcode a, ProtoBuf.ProtoWriter b) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-			if(a == ServerMaintenance.Opcode.CL_Maintenance) { ProtoBuf.ProtoWriter.WriteInt32(177, b); }
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(a == ServerMaintenance.Opcode.OPCODE) { ProtoBuf.ProtoWriter.WriteInt32(177, b); }
 			else ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 		}
 		private static ServerMaintenance.Opcode Read(ServerMaintenance.Opcode a, ProtoBuf.ProtoReader b) {
 			ServerMaintenance.Opcode c = default(ServerMaintenance.Opcode);
 			int d = b.ReadInt32();
-			if(d == 177) { c = ServerMaintenance.Opcode.CL_Maintenance; } else b.ThrowEnumException(typeof(ServerMaintenance.Opcode), d);
+			if(d == 177) { c = ServerMaintenance.Opcode.OPCODE; } else b.ThrowEnumException(typeof(ServerMaintenance.Opcode), d);
 			return c;
 		}
 		private static void Write(ServerMaintenance.Scope a, ProtoBuf.ProtoWriter b) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-			if(a == ServerMaintenance.Scope.Connection) { ProtoBuf.ProtoWriter.WriteInt32(0, b); }
-			else if(a == ServerMaintenance.Scope.Frame) { ProtoBuf.ProtoWriter.WriteInt32(1, b); }
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(a == ServerMaintenance.Scope.Global) { ProtoBuf.ProtoWriter.WriteInt32(0, b); }
+			else if(a == ServerMaintenance.Scope.Realtime) { ProtoBuf.ProtoWriter.WriteInt32(1, b); }
 			else ProtoBuf.ProtoWriter.ThrowEnumException(b,a );
 		}
 		private static ServerMaintenance.Scope Read(ServerMaintenance.Scope a, ProtoBuf.ProtoReader b) {
 			ServerMaintenance.Scope c = default(ServerMaintenance.Scope);
 			int d = b.ReadInt32();
-			if(d == 0) { c = ServerMaintenance.Scope.Connection; }
-			else if(d == 1) { c = ServerMaintenance.Scope.Frame; }
+			if(d == 0) { c = ServerMaintenance.Scope.Global; }
+			else if(d == 1) { c = ServerMaintenance.Scope.Realtime; }
 			else b.ThrowEnumException(typeof(ServerMaintenance.Scope), d);
 			return c;
 		}
 		private static void Write(SessionEnded a, ProtoBuf.ProtoWriter b) {
 			if (((object)(a.GetType())) != typeof(SessionEnded)) ThrowUnexpectedSubtype(typeof(SessionEnded), a.GetType());
 			SessionEnded.Reason c = a.reason;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch (c) {
-				case SessionEnded.Reason.Unknown: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-				case SessionEnded.Reason.Terminated: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-				case SessionEnded.Reason.LoggedOff: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-				case SessionEnded.Reason.SessionCompromised: ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+				case SessionEnded.Reason.REQUEST: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+				case SessionEnded.Reason.SHUTDOWN: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+				case SessionEnded.Reason.KICK: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+				case SessionEnded.Reason.DISCONNECT: ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(b, c); break;
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -264,10 +260,10 @@ namespace Ocean.Proto
 					if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new SessionEnded(), b);
 					int g = b.ReadInt32();
 					switch(g) {
-						case 1: c = SessionEnded.Reason.Unknown; break;
-						case 2: c = SessionEnded.Reason.Terminated; break;
-						case 3: c = SessionEnded.Reason.LoggedOff; break;
-						case 4: c = SessionEnded.Reason.SessionCompromised; break;
+						case 1: c = SessionEnded.Reason.REQUEST; break;
+						case 2: c = SessionEnded.Reason.SHUTDOWN; break;
+						case 3: c = SessionEnded.Reason.KICK; break;
+						case 4: c = SessionEnded.Reason.DISCONNECT; break;
 						default: b.ThrowEnumException(typeof(SessionEnded.Reason), g); break;
 					}
 					a.reason = c;
@@ -280,38 +276,38 @@ namespace Ocean.Proto
 			return a;
 		}
 		private static void Write(SessionEnded.Opcode a, ProtoBuf.ProtoWriter b) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-			if(a == SessionEnded.Opcode.CL_SessionEnded) { ProtoBuf.ProtoWriter.WriteInt32(164, b); }
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(a == SessionEnded.Opcode.OPCODE) { ProtoBuf.ProtoWriter.WriteInt32(164, b); }
 			else ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 		}
 		private static SessionEnded.Opcode Read(SessionEnded.Opcode a, ProtoBuf.ProtoReader b) {
 			SessionEnded.Opcode c = default(SessionEnded.Opcode);
 			int d = b.ReadInt32();
-			if(d == 164) { c = SessionEnded.Opcode.CL_SessionEnded; } else b.ThrowEnumException(typeof(SessionEnded.Opcode), d);
+			if(d == 164) { c = SessionEnded.Opcode.OPCODE; } else b.ThrowEnumException(typeof(SessionEnded.Opcode), d);
 			return c;
 		}
 		private static void Write(SessionEnded.Reason a, ProtoBuf.ProtoWriter b) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-			if(a == SessionEnded.Reason.Unknown) { ProtoBuf.ProtoWriter.WriteInt32(1, b); }
-			else if(a == SessionEnded.Reason.Terminated) { ProtoBuf.ProtoWriter.WriteInt32(2, b); }
-			else if(a == SessionEnded.Reason.LoggedOff) { ProtoBuf.ProtoWriter.WriteInt32(3, b); }
-			else if(a == SessionEnded.Reason.SessionCompromised) { ProtoBuf.ProtoWriter.WriteInt32(4, b); }
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(a == SessionEnded.Reason.REQUEST) { ProtoBuf.ProtoWriter.WriteInt32(1, b); }
+			else if(a == SessionEnded.Reason.SHUTDOWN) { ProtoBuf.ProtoWriter.WriteInt32(2, b); }
+			else if(a == SessionEnded.Reason.KICK) { ProtoBuf.ProtoWriter.WriteInt32(3, b); }
+			else if(a == SessionEnded.Reason.DISCONNECT) { ProtoBuf.ProtoWriter.WriteInt32(4, b); }
 			else ProtoBuf.ProtoWriter.ThrowEnumException(b,a );
 		}
 		private static SessionEnded.Reason Read(SessionEnded.Reason a, ProtoBuf.ProtoReader b) {
 			SessionEnded.Reason c = default(SessionEnded.Reason);
 			int d = b.ReadInt32();
-			if(d == 1) { c = SessionEnded.Reason.Unknown; }
-			else if(d == 2) { c = SessionEnded.Reason.Terminated; }
-			else if(d == 3) { c = SessionEnded.Reason.LoggedOff; }
-			else if(d == 4) { c = SessionEnded.Reason.SessionCompromised; }
+			if(d == 1) { c = SessionEnded.Reason.REQUEST; }
+			else if(d == 2) { c = SessionEnded.Reason.SHUTDOWN; }
+			else if(d == 3) { c = SessionEnded.Reason.KICK; }
+			else if(d == 4) { c = SessionEnded.Reason.DISCONNECT; }
 			else b.ThrowEnumException(typeof(SessionEnded.Reason), d);
 			return c;
 		}
 		private static void Write(SetGroupMemberFlags a, ProtoBuf.ProtoWriter b) {
 			if (((object)(a.GetType())) != typeof(SetGroupMemberFlags)) ThrowUnexpectedSubtype(typeof(SetGroupMemberFlags), a.GetType());
 			Ocean.Data.Group.Type c = a.group_type;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch (c) {
 				case Ocean.Data.Group.Type.NA: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
 				case Ocean.Data.Group.Type.FreeForAll: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
@@ -321,10 +317,10 @@ namespace Ocean.Proto
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(b, c); break;
 			}
 			uint d = a.user;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteUInt32(d, b);
 			Ocean.Data.Group.MemberFlags e = a.flags;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			switch (e) {
 				case Ocean.Data.Group.MemberFlags.None: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
 				case Ocean.Data.Group.MemberFlags.Leader: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
@@ -377,14 +373,14 @@ namespace Ocean.Proto
 			return a;
 		}
 		private static void Write(SetGroupMemberFlags.Opcode a, ProtoBuf.ProtoWriter b) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-			if(a == SetGroupMemberFlags.Opcode.CL_SetGroupMemberFlags) { ProtoBuf.ProtoWriter.WriteInt32(169, b); }
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(a == SetGroupMemberFlags.Opcode.OPCODE) { ProtoBuf.ProtoWriter.WriteInt32(169, b); }
 			else ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 		}
 		private static SetGroupMemberFlags.Opcode Read(SetGroupMemberFlags.Opcode a, ProtoBuf.ProtoReader b) {
 			SetGroupMemberFlags.Opcode c = default(SetGroupMemberFlags.Opcode);
 			int d = b.ReadInt32();
-			if(d == 169) { c = SetGroupMemberFlags.Opcode.CL_SetGroupMemberFlags; } else b.ThrowEnumException(typeof(SetGroupMemberFlags.Opcode), d);
+			if(d == 169) { c = SetGroupMemberFlags.Opcode.OPCODE; } else b.ThrowEnumException(typeof(SetGroupMemberFlags.Opcode), d);
 			return c;
 		}
 		private static void Write(SetGuildProperties a, ProtoBuf.ProtoWriter b) {
@@ -417,14 +413,14 @@ namespace Ocean.Proto
 			return a;
 		}
 		private static void Write(SetGuildProperties.Opcode a, ProtoBuf.ProtoWriter b) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-			if(a == SetGuildProperties.Opcode.CL_SetGuildProperties) { ProtoBuf.ProtoWriter.WriteInt32(161, b); }
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(a == SetGuildProperties.Opcode.OPCODE) { ProtoBuf.ProtoWriter.WriteInt32(161, b); }
 			else ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
 		}
 		private static SetGuildProperties.Opcode Read(SetGuildProperties.Opcode a, ProtoBuf.ProtoReader b) {
 			SetGuildProperties.Opcode c = default(SetGuildProperties.Opcode);
 			int d = b.ReadInt32();
-			if(d == 161) { c = SetGuildProperties.Opcode.CL_SetGuildProperties; } else b.ThrowEnumException(typeof(SetGuildProperties.Opcode), d);
+			if(d == 161) { c = SetGuildProperties.Opcode.OPCODE; } else b.ThrowEnumException(typeof(SetGuildProperties.Opcode), d);
 			return c;
 		}
 

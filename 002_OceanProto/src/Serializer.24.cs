@@ -69,7 +69,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case SetMatchmakingParams.Opcode.SET_MATCHMAKING_PARAMS:
+                case SetMatchmakingParams.Opcode.OPCODE:
                     {
                         ProtoWriter.WriteInt32(5006, dest);
 
@@ -92,7 +92,7 @@ namespace Ocean.Proto
             {
                 case 5006:
                     {
-                        local1 = SetMatchmakingParams.Opcode.SET_MATCHMAKING_PARAMS;
+                        local1 = SetMatchmakingParams.Opcode.OPCODE;
 
                         break;
                     }
@@ -160,7 +160,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case SetName.Opcode.SET_NAME:
+                case SetName.Opcode.OPCODE:
                     {
                         ProtoWriter.WriteInt32(163, dest);
 
@@ -183,7 +183,7 @@ namespace Ocean.Proto
             {
                 case 163:
                     {
-                        local1 = SetName.Opcode.SET_NAME;
+                        local1 = SetName.Opcode.OPCODE;
 
                         break;
                     }
@@ -247,7 +247,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case SetNameResult.Opcode.SET_NAME_RESULT:
+                case SetNameResult.Opcode.OPCODE:
                     {
                         ProtoWriter.WriteInt32(189, dest);
 
@@ -270,7 +270,7 @@ namespace Ocean.Proto
             {
                 case 189:
                     {
-                        local1 = SetNameResult.Opcode.SET_NAME_RESULT;
+                        local1 = SetNameResult.Opcode.OPCODE;
 
                         break;
                     }
@@ -334,7 +334,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case SetOpenDatabaseConnections.Opcode.SET_OPEN_DATABASE_CONNECTIONS:
+                case SetOpenDatabaseConnections.Opcode.OPCODE:
                     {
                         ProtoWriter.WriteInt32(5001, dest);
 
@@ -357,7 +357,7 @@ namespace Ocean.Proto
             {
                 case 5001:
                     {
-                        local1 = SetOpenDatabaseConnections.Opcode.SET_OPEN_DATABASE_CONNECTIONS;
+                        local1 = SetOpenDatabaseConnections.Opcode.OPCODE;
 
                         break;
                     }
@@ -457,7 +457,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case ShareItem.Opcode.ShareItem:
+                case ShareItem.Opcode.OPCODE:
                     {
                         ProtoWriter.WriteInt32(113, dest);
 
@@ -480,7 +480,7 @@ namespace Ocean.Proto
             {
                 case 113:
                     {
-                        local1 = ShareItem.Opcode.ShareItem;
+                        local1 = ShareItem.Opcode.OPCODE;
 
                         break;
                     }
@@ -584,7 +584,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case ShipDeath.Opcode.ShipDeath:
+                case ShipDeath.Opcode.OPCODE:
                     {
                         ProtoWriter.WriteInt32(50, dest);
 
@@ -607,7 +607,7 @@ namespace Ocean.Proto
             {
                 case 50:
                     {
-                        local1 = ShipDeath.Opcode.ShipDeath;
+                        local1 = ShipDeath.Opcode.OPCODE;
 
                         break;
                     }
@@ -655,7 +655,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case ShipPhysUpdate.Encoding.ByteMultithrust:
+                case ShipPhysUpdate.Encoding.TYPE:
                     {
                         ProtoWriter.WriteInt32(1, dest);
 
@@ -678,7 +678,7 @@ namespace Ocean.Proto
             {
                 case 1:
                     {
-                        local1 = ShipPhysUpdate.Encoding.ByteMultithrust;
+                        local1 = ShipPhysUpdate.Encoding.TYPE;
 
                         break;
                     }
@@ -696,7 +696,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case ShipPhysUpdate.Opcode.ShipPhysUpdate:
+                case ShipPhysUpdate.Opcode.OPCODE:
                     {
                         ProtoWriter.WriteInt32(179, dest);
 
@@ -719,7 +719,7 @@ namespace Ocean.Proto
             {
                 case 179:
                     {
-                        local1 = ShipPhysUpdate.Opcode.ShipPhysUpdate;
+                        local1 = ShipPhysUpdate.Opcode.OPCODE;
 
                         break;
                     }
@@ -863,7 +863,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case ShipStatsData.Opcode.SHIP_STATS:
+                case ShipStatsData.Opcode.OPCODE:
                     {
                         ProtoWriter.WriteInt32(41, dest);
 
@@ -886,7 +886,7 @@ namespace Ocean.Proto
             {
                 case 41:
                     {
-                        local1 = ShipStatsData.Opcode.SHIP_STATS;
+                        local1 = ShipStatsData.Opcode.OPCODE;
 
                         break;
                     }
@@ -1036,7 +1036,7 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case Shop.Opcode.SHOP_DATA:
+                case Shop.Opcode.OPCODE:
                     {
                         ProtoWriter.WriteInt32(126, dest);
 
@@ -1059,7 +1059,7 @@ namespace Ocean.Proto
             {
                 case 126:
                     {
-                        local1 = Shop.Opcode.SHOP_DATA;
+                        local1 = Shop.Opcode.OPCODE;
 
                         break;
                     }

@@ -5,18 +5,18 @@ namespace Ocean.Proto {
 		private static void Write(global::Ocean.Proto.ShopItem obj, global::ProtoBuf.ProtoWriter writer) {
 			if ((global::System.Object) (obj.GetType()) != (global::System.Object) (typeof(global::Ocean.Proto.ShopItem))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Ocean.Proto.ShopItem), obj.GetType());
 			global::System.UInt32 v_type = (global::System.UInt32) obj.@type;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_type, writer);
 			global::Ocean.Proto.ShopItem.State v_state = (global::Ocean.Proto.ShopItem.State) obj.@state;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			switch (v_state) {
-				case global::Ocean.Proto.ShopItem.State.Locked:
+				case global::Ocean.Proto.ShopItem.State.NOT_BOUGHT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 					break;
-				case global::Ocean.Proto.ShopItem.State.Buyable:
+				case global::Ocean.Proto.ShopItem.State.BOUGHT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 					break;
-				case global::Ocean.Proto.ShopItem.State.Unlocked:
+				case global::Ocean.Proto.ShopItem.State.LOCKED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 					break;
 				default:
@@ -53,9 +53,9 @@ namespace Ocean.Proto {
 							if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Ocean.Proto.ShopItem(), reader);
 							int raw = reader.ReadInt32();
 							switch (raw) {
-								case 1: v_ = global::Ocean.Proto.ShopItem.State.Locked; break;
-								case 2: v_ = global::Ocean.Proto.ShopItem.State.Buyable; break;
-								case 3: v_ = global::Ocean.Proto.ShopItem.State.Unlocked; break;
+								case 1: v_ = global::Ocean.Proto.ShopItem.State.NOT_BOUGHT; break;
+								case 2: v_ = global::Ocean.Proto.ShopItem.State.BOUGHT; break;
+								case 3: v_ = global::Ocean.Proto.ShopItem.State.LOCKED; break;
 								default: reader.ThrowEnumException(typeof(global::Ocean.Proto.ShopItem.State), raw); break;
 							}
 							obj.@state = (global::Ocean.Proto.ShopItem.State) v_;
@@ -86,15 +86,15 @@ namespace Ocean.Proto {
 		}
 
 		private static void Write(global::Ocean.Proto.ShopItem.State value, global::ProtoBuf.ProtoWriter writer) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-				case global::Ocean.Proto.ShopItem.State.Locked:
+				case global::Ocean.Proto.ShopItem.State.NOT_BOUGHT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 					break;
-				case global::Ocean.Proto.ShopItem.State.Buyable:
+				case global::Ocean.Proto.ShopItem.State.BOUGHT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 					break;
-				case global::Ocean.Proto.ShopItem.State.Unlocked:
+				case global::Ocean.Proto.ShopItem.State.LOCKED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 					break;
 				default:
@@ -107,9 +107,9 @@ namespace Ocean.Proto {
 			global::Ocean.Proto.ShopItem.State v_ = default(global::Ocean.Proto.ShopItem.State);
 			int raw = reader.ReadInt32();
 			switch (raw) {
-				case 1: v_ = global::Ocean.Proto.ShopItem.State.Locked; break;
-				case 2: v_ = global::Ocean.Proto.ShopItem.State.Buyable; break;
-				case 3: v_ = global::Ocean.Proto.ShopItem.State.Unlocked; break;
+				case 1: v_ = global::Ocean.Proto.ShopItem.State.NOT_BOUGHT; break;
+				case 2: v_ = global::Ocean.Proto.ShopItem.State.BOUGHT; break;
+				case 3: v_ = global::Ocean.Proto.ShopItem.State.LOCKED; break;
 				default: reader.ThrowEnumException(typeof(global::Ocean.Proto.ShopItem.State), raw); break;
 			}
 			return v_;
@@ -135,9 +135,9 @@ namespace Ocean.Proto {
 		}
 
 		private static void Write(global::Ocean.Proto.ShopSeen.Opcode value, global::ProtoBuf.ProtoWriter writer) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-				case global::Ocean.Proto.ShopSeen.Opcode.on_shop_seen:
+				case global::Ocean.Proto.ShopSeen.Opcode.OPCODE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 98, writer);
 					break;
 				default:
@@ -150,7 +150,7 @@ namespace Ocean.Proto {
 			global::Ocean.Proto.ShopSeen.Opcode v_ = default(global::Ocean.Proto.ShopSeen.Opcode);
 			int raw = reader.ReadInt32();
 			switch (raw) {
-				case 98: v_ = global::Ocean.Proto.ShopSeen.Opcode.on_shop_seen; break;
+				case 98: v_ = global::Ocean.Proto.ShopSeen.Opcode.OPCODE; break;
 				default: reader.ThrowEnumException(typeof(global::Ocean.Proto.ShopSeen.Opcode), raw); break;
 			}
 			return v_;
@@ -176,9 +176,9 @@ namespace Ocean.Proto {
 		}
 
 		private static void Write(global::Ocean.Proto.ShowMap.Opcode value, global::ProtoBuf.ProtoWriter writer) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-				case global::Ocean.Proto.ShowMap.Opcode.on_show_map:
+				case global::Ocean.Proto.ShowMap.Opcode.OPCODE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
 					break;
 				default:
@@ -191,7 +191,7 @@ namespace Ocean.Proto {
 			global::Ocean.Proto.ShowMap.Opcode v_ = default(global::Ocean.Proto.ShowMap.Opcode);
 			int raw = reader.ReadInt32();
 			switch (raw) {
-				case 11: v_ = global::Ocean.Proto.ShowMap.Opcode.on_show_map; break;
+				case 11: v_ = global::Ocean.Proto.ShowMap.Opcode.OPCODE; break;
 				default: reader.ThrowEnumException(typeof(global::Ocean.Proto.ShowMap.Opcode), raw); break;
 			}
 			return v_;
@@ -200,12 +200,12 @@ namespace Ocean.Proto {
 		private static void Write(global::Ocean.Proto.SimulationMode obj, global::ProtoBuf.ProtoWriter writer) {
 			if ((global::System.Object) (obj.GetType()) != (global::System.Object) (typeof(global::Ocean.Proto.SimulationMode))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Ocean.Proto.SimulationMode), obj.GetType());
 			global::Ocean.Proto.SimulationMode.SimMode v_mode = (global::Ocean.Proto.SimulationMode.SimMode) obj.@mode;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (v_mode) {
-				case global::Ocean.Proto.SimulationMode.SimMode.Full:
+				case global::Ocean.Proto.SimulationMode.SimMode.HEURISTIC:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 					break;
-				case global::Ocean.Proto.SimulationMode.SimMode.Client:
+				case global::Ocean.Proto.SimulationMode.SimMode.INPUT_DRIVEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 					break;
 				default:
@@ -213,7 +213,7 @@ namespace Ocean.Proto {
 					break;
 			}
 			global::System.UInt32 v_from_frame = (global::System.UInt32) obj.@from_frame;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_from_frame, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -227,8 +227,8 @@ namespace Ocean.Proto {
 							if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Ocean.Proto.SimulationMode(), reader);
 							int raw = reader.ReadInt32();
 							switch (raw) {
-								case 1: v_mode = global::Ocean.Proto.SimulationMode.SimMode.Full; break;
-								case 2: v_mode = global::Ocean.Proto.SimulationMode.SimMode.Client; break;
+								case 1: v_mode = global::Ocean.Proto.SimulationMode.SimMode.HEURISTIC; break;
+								case 2: v_mode = global::Ocean.Proto.SimulationMode.SimMode.INPUT_DRIVEN; break;
 								default: reader.ThrowEnumException(typeof(global::Ocean.Proto.SimulationMode.SimMode), raw); break;
 							}
 							obj.@mode = (global::Ocean.Proto.SimulationMode.SimMode) v_mode;
@@ -252,9 +252,9 @@ namespace Ocean.Proto {
 		}
 
 		private static void Write(global::Ocean.Proto.SimulationMode.Opcode value, global::ProtoBuf.ProtoWriter writer) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-				case global::Ocean.Proto.SimulationMode.Opcode.on_simmode:
+				case global::Ocean.Proto.SimulationMode.Opcode.OPCODE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 82, writer);
 					break;
 				default:
@@ -267,19 +267,19 @@ namespace Ocean.Proto {
 			global::Ocean.Proto.SimulationMode.Opcode v_ = default(global::Ocean.Proto.SimulationMode.Opcode);
 			int raw = reader.ReadInt32();
 			switch (raw) {
-				case 82: v_ = global::Ocean.Proto.SimulationMode.Opcode.on_simmode; break;
+				case 82: v_ = global::Ocean.Proto.SimulationMode.Opcode.OPCODE; break;
 				default: reader.ThrowEnumException(typeof(global::Ocean.Proto.SimulationMode.Opcode), raw); break;
 			}
 			return v_;
 		}
 
 		private static void Write(global::Ocean.Proto.SimulationMode.SimMode value, global::ProtoBuf.ProtoWriter writer) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-				case global::Ocean.Proto.SimulationMode.SimMode.Full:
+				case global::Ocean.Proto.SimulationMode.SimMode.HEURISTIC:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 					break;
-				case global::Ocean.Proto.SimulationMode.SimMode.Client:
+				case global::Ocean.Proto.SimulationMode.SimMode.INPUT_DRIVEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 					break;
 				default:
@@ -292,8 +292,8 @@ namespace Ocean.Proto {
 			global::Ocean.Proto.SimulationMode.SimMode v_ = default(global::Ocean.Proto.SimulationMode.SimMode);
 			int raw = reader.ReadInt32();
 			switch (raw) {
-				case 1: v_ = global::Ocean.Proto.SimulationMode.SimMode.Full; break;
-				case 2: v_ = global::Ocean.Proto.SimulationMode.SimMode.Client; break;
+				case 1: v_ = global::Ocean.Proto.SimulationMode.SimMode.HEURISTIC; break;
+				case 2: v_ = global::Ocean.Proto.SimulationMode.SimMode.INPUT_DRIVEN; break;
 				default: reader.ThrowEnumException(typeof(global::Ocean.Proto.SimulationMode.SimMode), raw); break;
 			}
 			return v_;
@@ -302,16 +302,16 @@ namespace Ocean.Proto {
 		private static void Write(global::Ocean.Proto.SkillData obj, global::ProtoBuf.ProtoWriter writer) {
 			if ((global::System.Object) (obj.GetType()) != (global::System.Object) (typeof(global::Ocean.Proto.SkillData))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Ocean.Proto.SkillData), obj.GetType());
 			global::System.UInt32 v_player_id = (global::System.UInt32) obj.@player_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_player_id, writer);
 			global::System.UInt32 v_skill_id = (global::System.UInt32) obj.@skill_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_skill_id, writer);
 			global::System.UInt32 v_item_type_id = (global::System.UInt32) obj.@item_type_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_item_type_id, writer);
 			global::System.UInt32 v_index = (global::System.UInt32) obj.@index;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_index, writer);
 			if (obj.@effects != null) {
 				global::System.Collections.Generic.List<global::Ocean.Proto.SkillEffect> effectslst = (global::System.Collections.Generic.List<global::Ocean.Proto.SkillEffect>) obj.@effects;
@@ -344,7 +344,7 @@ namespace Ocean.Proto {
 			}
 			if (obj.@projectile_countSpecified) {
 				global::System.UInt32 v_projectile_count = (global::System.UInt32) obj.@projectile_count;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_projectile_count, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -446,9 +446,9 @@ namespace Ocean.Proto {
 		}
 
 		private static void Write(global::Ocean.Proto.SkillData.Opcode value, global::ProtoBuf.ProtoWriter writer) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-				case global::Ocean.Proto.SkillData.Opcode.on_skill_data:
+				case global::Ocean.Proto.SkillData.Opcode.OPCODE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 42, writer);
 					break;
 				default:
@@ -461,7 +461,7 @@ namespace Ocean.Proto {
 			global::Ocean.Proto.SkillData.Opcode v_ = default(global::Ocean.Proto.SkillData.Opcode);
 			int raw = reader.ReadInt32();
 			switch (raw) {
-				case 42: v_ = global::Ocean.Proto.SkillData.Opcode.on_skill_data; break;
+				case 42: v_ = global::Ocean.Proto.SkillData.Opcode.OPCODE; break;
 				default: reader.ThrowEnumException(typeof(global::Ocean.Proto.SkillData.Opcode), raw); break;
 			}
 			return v_;
@@ -470,7 +470,7 @@ namespace Ocean.Proto {
 		private static void Write(global::Ocean.Proto.SkillEffect obj, global::ProtoBuf.ProtoWriter writer) {
 			if ((global::System.Object) (obj.GetType()) != (global::System.Object) (typeof(global::Ocean.Proto.SkillEffect))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Ocean.Proto.SkillEffect), obj.GetType());
 			global::System.UInt32 v_effect_id = (global::System.UInt32) obj.@effect_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_effect_id, writer);
 			if (obj.@proc_rateSpecified) {
 				global::System.Single v_proc_rate = (global::System.Single) obj.@proc_rate;
@@ -538,10 +538,10 @@ namespace Ocean.Proto {
 		private static void Write(global::Ocean.Proto.SlotPerk obj, global::ProtoBuf.ProtoWriter writer) {
 			if ((global::System.Object) (obj.GetType()) != (global::System.Object) (typeof(global::Ocean.Proto.SlotPerk))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Ocean.Proto.SlotPerk), obj.GetType());
 			global::System.UInt32 v_target_id = (global::System.UInt32) obj.@target_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_target_id, writer);
 			global::System.UInt32 v_source_id = (global::System.UInt32) obj.@source_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32) v_source_id, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -575,9 +575,9 @@ namespace Ocean.Proto {
 		}
 
 		private static void Write(global::Ocean.Proto.SlotPerk.Opcode value, global::ProtoBuf.ProtoWriter writer) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-				case global::Ocean.Proto.SlotPerk.Opcode.on_slot_perk_static:
+				case global::Ocean.Proto.SlotPerk.Opcode.OPCODE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 66, writer);
 					break;
 				default:
@@ -590,7 +590,7 @@ namespace Ocean.Proto {
 			global::Ocean.Proto.SlotPerk.Opcode v_ = default(global::Ocean.Proto.SlotPerk.Opcode);
 			int raw = reader.ReadInt32();
 			switch (raw) {
-				case 66: v_ = global::Ocean.Proto.SlotPerk.Opcode.on_slot_perk_static; break;
+				case 66: v_ = global::Ocean.Proto.SlotPerk.Opcode.OPCODE; break;
 				default: reader.ThrowEnumException(typeof(global::Ocean.Proto.SlotPerk.Opcode), raw); break;
 			}
 			return v_;
@@ -616,9 +616,9 @@ namespace Ocean.Proto {
 		}
 
 		private static void Write(global::Ocean.Proto.SlotResult.Opcode value, global::ProtoBuf.ProtoWriter writer) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value) {
-				case global::Ocean.Proto.SlotResult.Opcode.on_slot_result_static:
+				case global::Ocean.Proto.SlotResult.Opcode.OPCODE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 72, writer);
 					break;
 				default:
@@ -631,7 +631,7 @@ namespace Ocean.Proto {
 			global::Ocean.Proto.SlotResult.Opcode v_ = default(global::Ocean.Proto.SlotResult.Opcode);
 			int raw = reader.ReadInt32();
 			switch (raw) {
-				case 72: v_ = global::Ocean.Proto.SlotResult.Opcode.on_slot_result_static; break;
+				case 72: v_ = global::Ocean.Proto.SlotResult.Opcode.OPCODE; break;
 				default: reader.ThrowEnumException(typeof(global::Ocean.Proto.SlotResult.Opcode), raw); break;
 			}
 			return v_;

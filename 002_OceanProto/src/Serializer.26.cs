@@ -77,7 +77,7 @@ namespace Ocean.Proto
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Ocean.Proto.StandingGroupRequests.Opcode.STANDING_GROUP_REQUESTS:
+                case global::Ocean.Proto.StandingGroupRequests.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(197, writer);
                     break;
                 default:
@@ -90,7 +90,7 @@ namespace Ocean.Proto
             var val = reader.ReadInt32();
             switch(val)
             {
-                case 197: return global::Ocean.Proto.StandingGroupRequests.Opcode.STANDING_GROUP_REQUESTS;
+                case 197: return global::Ocean.Proto.StandingGroupRequests.Opcode.OPCODE;
                 default:
                     reader.ThrowEnumException(typeof(global::Ocean.Proto.StandingGroupRequests.Opcode), val);
                     return default(global::Ocean.Proto.StandingGroupRequests.Opcode);
@@ -181,7 +181,7 @@ namespace Ocean.Proto
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Ocean.Proto.Stun.Opcode.STUN:
+                case global::Ocean.Proto.Stun.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(138, writer);
                     break;
                 default:
@@ -194,7 +194,7 @@ namespace Ocean.Proto
             var val = reader.ReadInt32();
             switch(val)
             {
-                case 138: return global::Ocean.Proto.Stun.Opcode.STUN;
+                case 138: return global::Ocean.Proto.Stun.Opcode.OPCODE;
                 default:
                     reader.ThrowEnumException(typeof(global::Ocean.Proto.Stun.Opcode), val);
                     return default(global::Ocean.Proto.Stun.Opcode);
@@ -244,7 +244,7 @@ namespace Ocean.Proto
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Ocean.Proto.SwapItems.Opcode.SWAP_ITEMS:
+                case global::Ocean.Proto.SwapItems.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(153, writer);
                     break;
                 default:
@@ -257,7 +257,7 @@ namespace Ocean.Proto
             var val = reader.ReadInt32();
             switch(val)
             {
-                case 153: return global::Ocean.Proto.SwapItems.Opcode.SWAP_ITEMS;
+                case 153: return global::Ocean.Proto.SwapItems.Opcode.OPCODE;
                 default:
                     reader.ThrowEnumException(typeof(global::Ocean.Proto.SwapItems.Opcode), val);
                     return default(global::Ocean.Proto.SwapItems.Opcode);
@@ -310,7 +310,7 @@ namespace Ocean.Proto
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Ocean.Proto.SyncPhys.Opcode.SYNC_PHYS:
+                case global::Ocean.Proto.SyncPhys.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(181, writer);
                     break;
                 default:
@@ -323,7 +323,7 @@ namespace Ocean.Proto
             var val = reader.ReadInt32();
             switch(val)
             {
-                case 181: return global::Ocean.Proto.SyncPhys.Opcode.SYNC_PHYS;
+                case 181: return global::Ocean.Proto.SyncPhys.Opcode.OPCODE;
                 default:
                     reader.ThrowEnumException(typeof(global::Ocean.Proto.SyncPhys.Opcode), val);
                     return default(global::Ocean.Proto.SyncPhys.Opcode);
@@ -373,7 +373,7 @@ namespace Ocean.Proto
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Ocean.Proto.TalentsRespeccing.Opcode.TALENTS_RESPECCING:
+                case global::Ocean.Proto.TalentsRespeccing.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(172, writer);
                     break;
                 default:
@@ -386,7 +386,7 @@ namespace Ocean.Proto
             var val = reader.ReadInt32();
             switch(val)
             {
-                case 172: return global::Ocean.Proto.TalentsRespeccing.Opcode.TALENTS_RESPECCING;
+                case 172: return global::Ocean.Proto.TalentsRespeccing.Opcode.OPCODE;
                 default:
                     reader.ThrowEnumException(typeof(global::Ocean.Proto.TalentsRespeccing.Opcode), val);
                     return default(global::Ocean.Proto.TalentsRespeccing.Opcode);
@@ -440,7 +440,7 @@ namespace Ocean.Proto
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Ocean.Proto.TimeSync.Opcode.TIME_SYNC:
+                case global::Ocean.Proto.TimeSync.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
                 default:
@@ -453,7 +453,7 @@ namespace Ocean.Proto
             var val = reader.ReadInt32();
             switch(val)
             {
-                case 26: return global::Ocean.Proto.TimeSync.Opcode.TIME_SYNC;
+                case 26: return global::Ocean.Proto.TimeSync.Opcode.OPCODE;
                 default:
                     reader.ThrowEnumException(typeof(global::Ocean.Proto.TimeSync.Opcode), val);
                     return default(global::Ocean.Proto.TimeSync.Opcode);
@@ -494,7 +494,7 @@ namespace Ocean.Proto
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Ocean.Proto.TrainCrew.Opcode.TRAIN_CREW:
+                case global::Ocean.Proto.TrainCrew.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(147, writer);
                     break;
                 default:
@@ -507,7 +507,7 @@ namespace Ocean.Proto
             var val = reader.ReadInt32();
             switch(val)
             {
-                case 147: return global::Ocean.Proto.TrainCrew.Opcode.TRAIN_CREW;
+                case 147: return global::Ocean.Proto.TrainCrew.Opcode.OPCODE;
                 default:
                     reader.ThrowEnumException(typeof(global::Ocean.Proto.TrainCrew.Opcode), val);
                     return default(global::Ocean.Proto.TrainCrew.Opcode);
@@ -563,7 +563,7 @@ namespace Ocean.Proto
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Ocean.Proto.UpdateFriends.Opcode.UPDATE_FRIENDS:
+                case global::Ocean.Proto.UpdateFriends.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(145, writer);
                     break;
                 default:
@@ -576,7 +576,7 @@ namespace Ocean.Proto
             var val = reader.ReadInt32();
             switch(val)
             {
-                case 145: return global::Ocean.Proto.UpdateFriends.Opcode.UPDATE_FRIENDS;
+                case 145: return global::Ocean.Proto.UpdateFriends.Opcode.OPCODE;
                 default:
                     reader.ThrowEnumException(typeof(global::Ocean.Proto.UpdateFriends.Opcode), val);
                     return default(global::Ocean.Proto.UpdateFriends.Opcode);
@@ -632,7 +632,7 @@ namespace Ocean.Proto
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Ocean.Proto.UpdateInventory.Opcode.UPDATE_INVENTORY:
+                case global::Ocean.Proto.UpdateInventory.Opcode.OPCODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                     break;
                 default:
@@ -645,7 +645,7 @@ namespace Ocean.Proto
             var val = reader.ReadInt32();
             switch(val)
             {
-                case 65: return global::Ocean.Proto.UpdateInventory.Opcode.UPDATE_INVENTORY;
+                case 65: return global::Ocean.Proto.UpdateInventory.Opcode.OPCODE;
                 default:
                     reader.ThrowEnumException(typeof(global::Ocean.Proto.UpdateInventory.Opcode), val);
                     return default(global::Ocean.Proto.UpdateInventory.Opcode);

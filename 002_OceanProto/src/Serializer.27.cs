@@ -3,7 +3,6 @@ namespace Ocean.Proto
 {
     public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     {
-        private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, int> knownTypes;
         
         private static Ocean.Proto.UpgradeShip Read(UpgradeShip instance, ProtoBuf.ProtoReader source)
         {
@@ -41,7 +40,7 @@ namespace Ocean.Proto
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch((int)value)
             {
-            case (int)UpgradeShip.Opcode.Upgrade: ProtoBuf.ProtoWriter.WriteInt32((int)UpgradeShip.Opcode.Upgrade, dest); break;
+            case (int)UpgradeShip.Opcode.OPCODE: ProtoBuf.ProtoWriter.WriteInt32((int)UpgradeShip.Opcode.OPCODE, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
@@ -51,7 +50,7 @@ namespace Ocean.Proto
             int key = source.ReadInt32();
     switch(key)
             {
-            case (int)UpgradeShip.Opcode.Upgrade: result = UpgradeShip.Opcode.Upgrade; break;
+            case (int)UpgradeShip.Opcode.OPCODE: result = UpgradeShip.Opcode.OPCODE; break;
             default: source.ThrowEnumException(typeof(UpgradeShip.Opcode), key); break;
             }
             return result;
@@ -103,7 +102,7 @@ namespace Ocean.Proto
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch((int)value)
             {
-            case (int)UserNameAvailability.Opcode.Availability: ProtoBuf.ProtoWriter.WriteInt32((int)UserNameAvailability.Opcode.Availability, dest); break;
+            case (int)UserNameAvailability.Opcode.OPCODE: ProtoBuf.ProtoWriter.WriteInt32((int)UserNameAvailability.Opcode.OPCODE, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
@@ -113,7 +112,7 @@ namespace Ocean.Proto
             int key = source.ReadInt32();
     switch(key)
             {
-            case (int)UserNameAvailability.Opcode.Availability: result = UserNameAvailability.Opcode.Availability; break;
+            case (int)UserNameAvailability.Opcode.OPCODE: result = UserNameAvailability.Opcode.OPCODE; break;
             default: source.ThrowEnumException(typeof(UserNameAvailability.Opcode), key); break;
             }
             return result;
@@ -319,7 +318,7 @@ namespace Ocean.Proto
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch((int)value)
             {
-            case (int)VisibilityGained.Opcode.Visibility_Gained: ProtoBuf.ProtoWriter.WriteInt32((int)VisibilityGained.Opcode.Visibility_Gained, dest); break;
+            case (int)VisibilityGained.Opcode.OPCODE: ProtoBuf.ProtoWriter.WriteInt32((int)VisibilityGained.Opcode.OPCODE, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
@@ -329,7 +328,7 @@ namespace Ocean.Proto
             int key = source.ReadInt32();
     switch(key)
             {
-            case (int)VisibilityGained.Opcode.Visibility_Gained: result = VisibilityGained.Opcode.Visibility_Gained; break;
+            case (int)VisibilityGained.Opcode.OPCODE: result = VisibilityGained.Opcode.OPCODE; break;
             default: source.ThrowEnumException(typeof(VisibilityGained.Opcode), key); break;
             }
             return result;
@@ -393,7 +392,7 @@ namespace Ocean.Proto
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch((int)value)
             {
-            case (int)VisibilityLost.Opcode.Visibility_Lost: ProtoBuf.ProtoWriter.WriteInt32((int)VisibilityLost.Opcode.Visibility_Lost, dest); break;
+            case (int)VisibilityLost.Opcode.OPCODE: ProtoBuf.ProtoWriter.WriteInt32((int)VisibilityLost.Opcode.OPCODE, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
@@ -403,7 +402,7 @@ namespace Ocean.Proto
             int key = source.ReadInt32();
     switch(key)
             {
-            case (int)VisibilityLost.Opcode.Visibility_Lost: result = VisibilityLost.Opcode.Visibility_Lost; break;
+            case (int)VisibilityLost.Opcode.OPCODE: result = VisibilityLost.Opcode.OPCODE; break;
             default: source.ThrowEnumException(typeof(VisibilityLost.Opcode), key); break;
             }
             return result;

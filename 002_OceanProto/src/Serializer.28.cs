@@ -4,9 +4,9 @@ using ProtoBuf.Meta;
 
 namespace Ocean.Proto
 {
-	public sealed class Serializer : TypeModel
+	public sealed partial class Serializer : TypeModel
 	{
-		protected internal void Serialize (int opcode, object instance, ProtoWriter writer)
+		protected override void Serialize (int opcode, object instance, ProtoWriter writer)
 		{
 			switch (opcode)
 			{

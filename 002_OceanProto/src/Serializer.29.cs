@@ -4,7 +4,7 @@ namespace Ocean.Proto
 {
   public sealed partial class Serializer : TypeModel
   {
-    protected internal object Deserialize (int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize (int key, object value, global::ProtoBuf.ProtoReader source)
     {
       switch(key) {
         case(0):

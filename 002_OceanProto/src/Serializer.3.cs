@@ -68,7 +68,7 @@ namespace Ocean.Proto
 		{
 			// Field 1 with varint wire type gives the header byte (1 << 3) | 0 = 8, so a member
 			// whose numeric value were 2 would appear on the wire as the two bytes 8, 2.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Any integer cast to Dummy that is not one of the four listed members lands in the
 		// default section.
 		switch(obj)
@@ -154,7 +154,7 @@ namespace Ocean.Proto
 			/// </summary>
 			private static void Write(global::Ocean.Data.MapType.Type obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Each case casts the member back to int, so the number on the wire is the enum's own
 		// numeric value and no separate mapping table has to be kept in step.
 		switch(obj)
@@ -249,7 +249,7 @@ namespace Ocean.Proto
 			/// </summary>
 			private static void Write(global::Ocean.Data.PerksAttribute.Attribute obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// A member added to Attribute needs a case here and in the matching Read; until then,
 		// writing the new member raises an error.
 		switch(obj)
@@ -375,7 +375,7 @@ namespace Ocean.Proto
 			/// </summary>
 			private static void Write(global::Ocean.Data.PerksAttributeOperation.Operation obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(obj)
 		{
 		/*
@@ -464,7 +464,7 @@ namespace Ocean.Proto
 			/// </summary>
 			private static void Write(global::Ocean.Data.PerksBuffType.BuffType obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(obj)
 		{
 		/*
@@ -564,7 +564,7 @@ namespace Ocean.Proto
 			/// </summary>
 			private static void Write(global::Ocean.Data.PerksScope.Scope obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(obj)
 		{
 		/*

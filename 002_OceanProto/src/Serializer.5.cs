@@ -63,7 +63,7 @@ namespace Ocean.Proto
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value)
       {
-        case AchievementUnlocked.Opcode.Type: ProtoWriter.WriteInt32(89, dest); break;
+        case AchievementUnlocked.Opcode.OPCODE: ProtoWriter.WriteInt32(89, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }
@@ -110,7 +110,7 @@ namespace Ocean.Proto
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value)
       {
-        case Ack.Opcode.Type: ProtoWriter.WriteInt32(1, dest); break;
+        case Ack.Opcode.OPCODE: ProtoWriter.WriteInt32(1, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }
@@ -164,7 +164,7 @@ namespace Ocean.Proto
       switch (value)
       {
         // 182 is the only number this writer ever emits.
-        case AckSyncPhys.Opcode.Type: ProtoWriter.WriteInt32(182, dest); break;
+        case AckSyncPhys.Opcode.OPCODE: ProtoWriter.WriteInt32(182, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }
@@ -218,7 +218,7 @@ namespace Ocean.Proto
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value)
       {
-        case ActiveShip.Opcode.Type: ProtoWriter.WriteInt32(48, dest); break;
+        case ActiveShip.Opcode.OPCODE: ProtoWriter.WriteInt32(48, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }
@@ -291,7 +291,7 @@ namespace Ocean.Proto
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value)
       {
-        case ActiveShipChanged.Opcode.Type: ProtoWriter.WriteInt32(183, dest); break;
+        case ActiveShipChanged.Opcode.OPCODE: ProtoWriter.WriteInt32(183, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }
@@ -348,7 +348,7 @@ namespace Ocean.Proto
       switch (value)
       {
         // 184 is the only number written for this opcode.
-        case ActiveWeaponChanged.Opcode.Type: ProtoWriter.WriteInt32(184, dest); break;
+        case ActiveWeaponChanged.Opcode.OPCODE: ProtoWriter.WriteInt32(184, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }
@@ -399,7 +399,7 @@ namespace Ocean.Proto
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value)
       {
-        case AdBonusResult.Opcode.Type: ProtoWriter.WriteInt32(96, dest); break;
+        case AdBonusResult.Opcode.OPCODE: ProtoWriter.WriteInt32(96, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }
@@ -449,7 +449,7 @@ namespace Ocean.Proto
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value)
       {
-        case AddFriend.Opcode.Type: ProtoWriter.WriteInt32(142, dest); break;
+        case AddFriend.Opcode.OPCODE: ProtoWriter.WriteInt32(142, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }
@@ -527,7 +527,7 @@ namespace Ocean.Proto
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value)
       {
-        case AddInventory.Opcode.Type: ProtoWriter.WriteInt32(29, dest); break;
+        case AddInventory.Opcode.OPCODE: ProtoWriter.WriteInt32(29, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }
@@ -567,7 +567,7 @@ namespace Ocean.Proto
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value)
       {
-        case AdWatched.Opcode.Type: ProtoWriter.WriteInt32(95, dest); break;
+        case AdWatched.Opcode.OPCODE: ProtoWriter.WriteInt32(95, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, value); break;
       }
     }

@@ -205,19 +205,19 @@ namespace Ocean.Proto
             // Lose, Win and Tie are accepted.
             switch(subValue2)
             {
-                case ArenaResult.Result.Lose :
+                case ArenaResult.Result.LOSS :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaResult.Result.Lose, dest);
+                    ProtoWriter.WriteInt32((int)ArenaResult.Result.LOSS, dest);
                     break;
                 }
-                case ArenaResult.Result.Win :
+                case ArenaResult.Result.VICTORY :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaResult.Result.Win, dest);
+                    ProtoWriter.WriteInt32((int)ArenaResult.Result.VICTORY, dest);
                     break;
                 }
-                case ArenaResult.Result.Tie :
+                case ArenaResult.Result.TIE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaResult.Result.Tie, dest);
+                    ProtoWriter.WriteInt32((int)ArenaResult.Result.TIE, dest);
                     break;
                 }
                 // Any other value, for example a cast integer that names no member, stops the
@@ -290,14 +290,14 @@ namespace Ocean.Proto
                         // again.
                         switch (num = source.ReadInt32())
                         {
-                            case (int)ArenaResult.Result.Lose:
-                                newval = ArenaResult.Result.Lose;
+                            case (int)ArenaResult.Result.LOSS:
+                                newval = ArenaResult.Result.LOSS;
                                 break;
-                            case (int)ArenaResult.Result.Win:
-                                newval = ArenaResult.Result.Win;
+                            case (int)ArenaResult.Result.VICTORY:
+                                newval = ArenaResult.Result.VICTORY;
                                 break;
-                            case (int)ArenaResult.Result.Tie:
-                                newval = ArenaResult.Result.Tie;
+                            case (int)ArenaResult.Result.TIE:
+                                newval = ArenaResult.Result.TIE;
                                 break;
                             // An integer that matches no member is rejected. The default
                             // assignment only keeps newval definitely assigned for the compiler.
@@ -363,9 +363,9 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case ArenaResult.Opcode.ARENA_RESULT :
+                case ArenaResult.Opcode.OPCODE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaResult.Opcode.ARENA_RESULT, dest);
+                    ProtoWriter.WriteInt32((int)ArenaResult.Opcode.OPCODE, dest);
                     break;
                 }
                 default:
@@ -384,8 +384,8 @@ namespace Ocean.Proto
             int value = source.ReadInt32();
             switch (value)
             {
-                case (int)ArenaResult.Opcode.ARENA_RESULT:
-                    return ArenaResult.Opcode.ARENA_RESULT;
+                case (int)ArenaResult.Opcode.OPCODE:
+                    return ArenaResult.Opcode.OPCODE;
                 default:
                     source.ThrowEnumException(typeof(ArenaResult.Opcode), value);
                     return default(ArenaResult.Opcode);
@@ -570,19 +570,19 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case ArenaResult.Result.Lose :
+                case ArenaResult.Result.LOSS :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaResult.Result.Lose, dest);
+                    ProtoWriter.WriteInt32((int)ArenaResult.Result.LOSS, dest);
                     break;
                 }
-                case ArenaResult.Result.Win :
+                case ArenaResult.Result.VICTORY :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaResult.Result.Win, dest);
+                    ProtoWriter.WriteInt32((int)ArenaResult.Result.VICTORY, dest);
                     break;
                 }
-                case ArenaResult.Result.Tie :
+                case ArenaResult.Result.TIE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaResult.Result.Tie, dest);
+                    ProtoWriter.WriteInt32((int)ArenaResult.Result.TIE, dest);
                     break;
                 }
                 default:
@@ -601,12 +601,12 @@ namespace Ocean.Proto
             int value = source.ReadInt32();
             switch (value)
             {
-                case (int)ArenaResult.Result.Lose:
-                    return ArenaResult.Result.Lose;
-                case (int)ArenaResult.Result.Win:
-                    return ArenaResult.Result.Win;
-                case (int)ArenaResult.Result.Tie:
-                    return ArenaResult.Result.Tie;
+                case (int)ArenaResult.Result.LOSS:
+                    return ArenaResult.Result.LOSS;
+                case (int)ArenaResult.Result.VICTORY:
+                    return ArenaResult.Result.VICTORY;
+                case (int)ArenaResult.Result.TIE:
+                    return ArenaResult.Result.TIE;
                 default:
                     source.ThrowEnumException(typeof(ArenaResult.Result), value);
                     return default(ArenaResult.Result);
@@ -686,24 +686,24 @@ namespace Ocean.Proto
             // field 2 is reached.
             switch(subValue)
             {
-                case ArenaState.State.OPEN :
+                case ArenaState.State.PRE_BATTLE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaState.State.OPEN, dest);
+                    ProtoWriter.WriteInt32((int)ArenaState.State.PRE_BATTLE, dest);
                     break;
                 }
-                case ArenaState.State.CLOSED :
+                case ArenaState.State.BATTLE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaState.State.CLOSED, dest);
+                    ProtoWriter.WriteInt32((int)ArenaState.State.BATTLE, dest);
                     break;
                 }
-                case ArenaState.State.READY :
+                case ArenaState.State.BATTLE_END :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaState.State.READY, dest);
+                    ProtoWriter.WriteInt32((int)ArenaState.State.BATTLE_END, dest);
                     break;
                 }
-                case ArenaState.State.ACTIVE :
+                case ArenaState.State.POST_BATTLE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaState.State.ACTIVE, dest);
+                    ProtoWriter.WriteInt32((int)ArenaState.State.POST_BATTLE, dest);
                     break;
                 }
                 default:
@@ -740,17 +740,17 @@ namespace Ocean.Proto
                         // replaces it before the next test.
                         switch (num = source.ReadInt32())
                         {
-                            case (int)ArenaState.State.OPEN:
-                                newval = ArenaState.State.OPEN;
+                            case (int)ArenaState.State.PRE_BATTLE:
+                                newval = ArenaState.State.PRE_BATTLE;
                                 break;
-                            case (int)ArenaState.State.CLOSED:
-                                newval = ArenaState.State.CLOSED;
+                            case (int)ArenaState.State.BATTLE:
+                                newval = ArenaState.State.BATTLE;
                                 break;
-                            case (int)ArenaState.State.READY:
-                                newval = ArenaState.State.READY;
+                            case (int)ArenaState.State.BATTLE_END:
+                                newval = ArenaState.State.BATTLE_END;
                                 break;
-                            case (int)ArenaState.State.ACTIVE:
-                                newval = ArenaState.State.ACTIVE;
+                            case (int)ArenaState.State.POST_BATTLE:
+                                newval = ArenaState.State.POST_BATTLE;
                                 break;
                             default:
                                 // A state number outside the four members throws, and the default
@@ -793,9 +793,9 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case ArenaState.Opcode.ARENA_STATE :
+                case ArenaState.Opcode.OPCODE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaState.Opcode.ARENA_STATE, dest);
+                    ProtoWriter.WriteInt32((int)ArenaState.Opcode.OPCODE, dest);
                     break;
                 }
                 default:
@@ -814,8 +814,8 @@ namespace Ocean.Proto
             int value = source.ReadInt32();
             switch (value)
             {
-                case (int)ArenaState.Opcode.ARENA_STATE:
-                    return ArenaState.Opcode.ARENA_STATE;
+                case (int)ArenaState.Opcode.OPCODE:
+                    return ArenaState.Opcode.OPCODE;
                 default:
                     source.ThrowEnumException(typeof(ArenaState.Opcode), value);
                     return default(ArenaState.Opcode);
@@ -832,24 +832,24 @@ namespace Ocean.Proto
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case ArenaState.State.OPEN :
+                case ArenaState.State.PRE_BATTLE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaState.State.OPEN, dest);
+                    ProtoWriter.WriteInt32((int)ArenaState.State.PRE_BATTLE, dest);
                     break;
                 }
-                case ArenaState.State.CLOSED :
+                case ArenaState.State.BATTLE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaState.State.CLOSED, dest);
+                    ProtoWriter.WriteInt32((int)ArenaState.State.BATTLE, dest);
                     break;
                 }
-                case ArenaState.State.READY :
+                case ArenaState.State.BATTLE_END :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaState.State.READY, dest);
+                    ProtoWriter.WriteInt32((int)ArenaState.State.BATTLE_END, dest);
                     break;
                 }
-                case ArenaState.State.ACTIVE :
+                case ArenaState.State.POST_BATTLE :
                 {
-                    ProtoWriter.WriteInt32((int)ArenaState.State.ACTIVE, dest);
+                    ProtoWriter.WriteInt32((int)ArenaState.State.POST_BATTLE, dest);
                     break;
                 }
                 default:
@@ -868,14 +868,14 @@ namespace Ocean.Proto
             int value = source.ReadInt32();
             switch (value)
             {
-                case (int)ArenaState.State.OPEN:
-                    return ArenaState.State.OPEN;
-                case (int)ArenaState.State.CLOSED:
-                    return ArenaState.State.CLOSED;
-                case (int)ArenaState.State.READY:
-                    return ArenaState.State.READY;
-                case (int)ArenaState.State.ACTIVE:
-                    return ArenaState.State.ACTIVE;
+                case (int)ArenaState.State.PRE_BATTLE:
+                    return ArenaState.State.PRE_BATTLE;
+                case (int)ArenaState.State.BATTLE:
+                    return ArenaState.State.BATTLE;
+                case (int)ArenaState.State.BATTLE_END:
+                    return ArenaState.State.BATTLE_END;
+                case (int)ArenaState.State.POST_BATTLE:
+                    return ArenaState.State.POST_BATTLE;
                 default:
                     source.ThrowEnumException(typeof(ArenaState.State), value);
                     return default(ArenaState.State);

@@ -165,7 +165,7 @@ namespace Ocean.Proto {
             CrewTraining.Opcode result = default(CrewTraining.Opcode);
             int num = b.ReadInt32();
             if (num == 148) {
-                result = CrewTraining.Opcode.CMD_CREW_TRAIN;
+                result = CrewTraining.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(CrewTraining.Opcode), num);
             }
@@ -218,7 +218,7 @@ namespace Ocean.Proto {
             DatabaseInfo.Opcode result = default(DatabaseInfo.Opcode);
             int num = b.ReadInt32();
             if (num == 174) {
-                result = DatabaseInfo.Opcode.CMD_SERVER_INFO;
+                result = DatabaseInfo.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(DatabaseInfo.Opcode), num);
             }
@@ -269,7 +269,7 @@ namespace Ocean.Proto {
             DebugAddAchievementProgress.Opcode result = default(DebugAddAchievementProgress.Opcode);
             int num = b.ReadInt32();
             if (num == 10024) {
-                result = DebugAddAchievementProgress.Opcode.DBG_ACHIEV_PROG;
+                result = DebugAddAchievementProgress.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(DebugAddAchievementProgress.Opcode), num);
             }
@@ -308,7 +308,7 @@ namespace Ocean.Proto {
             DebugAdInfo.Opcode result = default(DebugAdInfo.Opcode);
             int num = b.ReadInt32();
             if (num == 10034) {
-                result = DebugAdInfo.Opcode.CMD_DBG_PRINT_AD_PLACEMENTS;
+                result = DebugAdInfo.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(DebugAdInfo.Opcode), num);
             }
@@ -347,7 +347,7 @@ namespace Ocean.Proto {
             DebugAdjustServerTimeOffset.Opcode result = default(DebugAdjustServerTimeOffset.Opcode);
             int num = b.ReadInt32();
             if (num == 10031) {
-                result = DebugAdjustServerTimeOffset.Opcode.CMD_DBG_ADJUST_SERVER_TIME;
+                result = DebugAdjustServerTimeOffset.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(DebugAdjustServerTimeOffset.Opcode), num);
             }
@@ -386,7 +386,7 @@ namespace Ocean.Proto {
             DebugAdPlacement.Opcode result = default(DebugAdPlacement.Opcode);
             int num = b.ReadInt32();
             if (num == 10032) {
-                result = DebugAdPlacement.Opcode.CMD_DBG_PRINT_AD_PLACEMENT;
+                result = DebugAdPlacement.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(DebugAdPlacement.Opcode), num);
             }
@@ -425,7 +425,7 @@ namespace Ocean.Proto {
             DebugAdShow.Opcode result = default(DebugAdShow.Opcode);
             int num = b.ReadInt32();
             if (num == 10033) {
-                result = DebugAdShow.Opcode.CMD_DBG_AD_SHOW;
+                result = DebugAdShow.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(DebugAdShow.Opcode), num);
             }
@@ -447,7 +447,7 @@ namespace Ocean.Proto {
             DebugAllItems.Opcode result = default(DebugAllItems.Opcode);
             int num = b.ReadInt32();
             if (num == 10041) {
-                result = DebugAllItems.Opcode.CMD_DBG_ALL_ITEMS;
+                result = DebugAllItems.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(DebugAllItems.Opcode), num);
             }
@@ -486,7 +486,7 @@ namespace Ocean.Proto {
             DebugAnalyticsEvent.Opcode result = default(DebugAnalyticsEvent.Opcode);
             int num = b.ReadInt32();
             if (num == 10036) {
-                result = DebugAnalyticsEvent.Opcode.CMD_DBG_DUMP_ANALYTICS_EVENT;
+                result = DebugAnalyticsEvent.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(DebugAnalyticsEvent.Opcode), num);
             }
@@ -508,7 +508,7 @@ namespace Ocean.Proto {
             DebugAssert.Opcode result = default(DebugAssert.Opcode);
             int num = b.ReadInt32();
             if (num == 10039) {
-                result = DebugAssert.Opcode.CMD_DBG_ASSERT;
+                result = DebugAssert.Opcode.OPCODE;
             } else {
                 b.ThrowEnumException(typeof(DebugAssert.Opcode), num);
             }

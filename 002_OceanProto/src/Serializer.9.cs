@@ -76,7 +76,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugBulletTrajectory.Opcode.OpDebugBulletTrajectory: 
+                case Ocean.Proto.DebugBulletTrajectory.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10037, writer);
                     break;
 
@@ -95,7 +95,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10037: 
-                    result = Ocean.Proto.DebugBulletTrajectory.Opcode.OpDebugBulletTrajectory;
+                    result = Ocean.Proto.DebugBulletTrajectory.Opcode.OPCODE;
                     break;
 
                 default:
@@ -201,7 +201,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugChangeConfig.Opcode.OpDebugChangeConfig: 
+                case Ocean.Proto.DebugChangeConfig.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10025, writer);
                     break;
 
@@ -220,7 +220,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10025: 
-                    result = Ocean.Proto.DebugChangeConfig.Opcode.OpDebugChangeConfig;
+                    result = Ocean.Proto.DebugChangeConfig.Opcode.OPCODE;
                     break;
 
                 default:
@@ -313,7 +313,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugChangeDefaultLevel.Opcode.OpDebugChangeDefaultLevel: 
+                case Ocean.Proto.DebugChangeDefaultLevel.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10022, writer);
                     break;
 
@@ -332,7 +332,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10022: 
-                    result = Ocean.Proto.DebugChangeDefaultLevel.Opcode.OpDebugChangeDefaultLevel;
+                    result = Ocean.Proto.DebugChangeDefaultLevel.Opcode.OPCODE;
                     break;
 
                 default:
@@ -421,7 +421,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugChangeInfamy.Opcode.OpDebugChangeInfamy: 
+                case Ocean.Proto.DebugChangeInfamy.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10035, writer);
                     break;
 
@@ -440,7 +440,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10035: 
-                    result = Ocean.Proto.DebugChangeInfamy.Opcode.OpDebugChangeInfamy;
+                    result = Ocean.Proto.DebugChangeInfamy.Opcode.OPCODE;
                     break;
 
                 default:
@@ -510,7 +510,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugChangeTeamSize.Opcode.OpDebugChangeTeamSize: 
+                case Ocean.Proto.DebugChangeTeamSize.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10026, writer);
                     break;
 
@@ -529,7 +529,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10026: 
-                    result = Ocean.Proto.DebugChangeTeamSize.Opcode.OpDebugChangeTeamSize;
+                    result = Ocean.Proto.DebugChangeTeamSize.Opcode.OPCODE;
                     break;
 
                 default:
@@ -698,7 +698,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugCheatItems.Opcode.OpDebugCheatItems: 
+                case Ocean.Proto.DebugCheatItems.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10043, writer);
                     break;
 
@@ -717,7 +717,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10043: 
-                    result = Ocean.Proto.DebugCheatItems.Opcode.OpDebugCheatItems;
+                    result = Ocean.Proto.DebugCheatItems.Opcode.OPCODE;
                     break;
 
                 default:
@@ -774,7 +774,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugCheatPerks.Opcode.OpDebugCheatPerks: 
+                case Ocean.Proto.DebugCheatPerks.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10044, writer);
                     break;
 
@@ -793,7 +793,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10044: 
-                    result = Ocean.Proto.DebugCheatPerks.Opcode.OpDebugCheatPerks;
+                    result = Ocean.Proto.DebugCheatPerks.Opcode.OPCODE;
                     break;
 
                 default:
@@ -863,7 +863,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugCheatShip.Opcode.OpDebugCheatShip: 
+                case Ocean.Proto.DebugCheatShip.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10028, writer);
                     break;
 
@@ -882,7 +882,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10028: 
-                    result = Ocean.Proto.DebugCheatShip.Opcode.OpDebugCheatShip;
+                    result = Ocean.Proto.DebugCheatShip.Opcode.OPCODE;
                     break;
 
                 default:
@@ -939,7 +939,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugClearInventory.Opcode.OpDebugClearInventory: 
+                case Ocean.Proto.DebugClearInventory.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10047, writer);
                     break;
 
@@ -958,7 +958,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10047: 
-                    result = Ocean.Proto.DebugClearInventory.Opcode.OpDebugClearInventory;
+                    result = Ocean.Proto.DebugClearInventory.Opcode.OPCODE;
                     break;
 
                 default:
@@ -1015,7 +1015,7 @@ namespace Ocean.Proto {
         ) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
-                case Ocean.Proto.DebugDisableTimeout.Opcode.OpDebugDisableTimeout: 
+                case Ocean.Proto.DebugDisableTimeout.Opcode.OPCODE: 
                     ProtoWriter.WriteInt32(10006, writer);
                     break;
 
@@ -1034,7 +1034,7 @@ namespace Ocean.Proto {
             int value = reader.ReadInt32();
             switch(value) {
                 case 10006: 
-                    result = Ocean.Proto.DebugDisableTimeout.Opcode.OpDebugDisableTimeout;
+                    result = Ocean.Proto.DebugDisableTimeout.Opcode.OPCODE;
                     break;
 
                 default:

@@ -70,7 +70,7 @@ namespace Ocean.Proto
         /// </summary>
         private static void Write(CheckUserNameAvailability.Opcode opcode, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (opcode)
             {
                 case CheckUserNameAvailability.Opcode.OPCODE:
@@ -121,11 +121,11 @@ namespace Ocean.Proto
             // Every field is written even when zero, with no skipping of defaults, so a Claim
             // always carries fields 1 to 3 on the wire.
             uint __messagesequence = (uint)obj.messagesequence;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32((uint)__messagesequence, writer);
             // item_id is field 3, so its header byte is 0x18.
             uint __item_id = (uint)obj.item_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32((uint)__item_id, writer);
             // Unknown fields kept from an earlier read go out after the known ones, so a read
             // followed by a write may reorder fields but keeps them.
@@ -190,7 +190,7 @@ namespace Ocean.Proto
         /// </summary>
         private static void Write(Claim.Opcode opcode, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (opcode)
             {
                 case Claim.Opcode.OPCODE:
@@ -231,10 +231,10 @@ namespace Ocean.Proto
         {
             if (obj.GetType() != typeof(ClaimAchievementReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClaimAchievementReward), obj.GetType());
             uint __id = (uint)obj.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32((uint)__id, writer);
             uint __tier = (uint)obj.tier;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32((uint)__tier, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -287,7 +287,7 @@ namespace Ocean.Proto
         /// </summary>
         private static void Write(ClaimAchievementReward.Opcode opcode, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (opcode)
             {
                 case ClaimAchievementReward.Opcode.OPCODE:
@@ -330,7 +330,7 @@ namespace Ocean.Proto
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed64, writer);
             ProtoBuf.ProtoWriter.WriteUInt64((ulong)__Group, writer);
             uint __messagesequence = (uint)obj.messagesequence;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32((uint)__messagesequence, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -382,7 +382,7 @@ namespace Ocean.Proto
         /// </summary>
         private static void Write(ClaimOfferFailed.Opcode opcode, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (opcode)
             {
                 case ClaimOfferFailed.Opcode.OPCODE:
@@ -456,7 +456,7 @@ namespace Ocean.Proto
         /// </summary>
         private static void Write(ClearSkills.Opcode opcode, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (opcode)
             {
                 case ClearSkills.Opcode.OPCODE:
@@ -496,10 +496,10 @@ namespace Ocean.Proto
         {
             if (obj.GetType() != typeof(CombatState)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CombatState), obj.GetType());
             uint __frame_id = (uint)obj.frame_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32((uint)__frame_id, writer);
             bool __state = (bool)obj.state;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(__state, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -552,7 +552,7 @@ namespace Ocean.Proto
         /// </summary>
         private static void Write(CombatState.Opcode opcode, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (opcode)
             {
                 case CombatState.Opcode.OPCODE:
@@ -590,61 +590,61 @@ namespace Ocean.Proto
         /// </summary>
         private static void Write(Constants value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case Constants.PACKET_BUFFER_LEN:
+                case Constants.MAX_SEQUENCE_JUMP:
                     ProtoBuf.ProtoWriter.WriteInt32((int)16384, writer);
                     break;
-                case Constants.PACKET_BUFFER_LEN_SHIFT:
+                case Constants.SESSIONID_BYTES:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case Constants.PACKET_HEADER_LEN:
+                case Constants.PLAINTEXT_BYTES:
                     ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
-                case Constants.PACKET_HEADER_LEN0_EX:
+                case Constants.CTR_SEQ_BITS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                     break;
-                case Constants.PACKET_HEADER_LEN0_OFFSET:
+                case Constants.CTR_SEM_BITS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case Constants.PACKET_HEADER_NUM_BITS:
+                case Constants.OPCODE_BYTES:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case Constants.PACKET_OPCODE_MASK:
+                case Constants.OPCODE_BITS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                     break;
-                case Constants.OPCODE_MAXVALUE:
+                case Constants.TICK_RATE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                     break;
-                case Constants.OPCODE_MIN:
+                case Constants.TICK_USEC:
                     ProtoBuf.ProtoWriter.WriteInt32((int)33333, writer);
                     break;
-                case Constants.OPCODE_SHIFT:
+                case Constants.TIMESYNC_INIT_INTERVAL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)50000, writer);
                     break;
-                case Constants.PACKET_STATE_SHIFT:
+                case Constants.TIMESYNC_INTERVAL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3000000, writer);
                     break;
-                case Constants.NUM_ALLOWED_QUEST_STATES:
+                case Constants.TIMESYNC_INIT_SAMPLES:
                     ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                     break;
-                case Constants.AWARD_PER_TALK:
+                case Constants.CONNECTION_TIMEOUT_SECONDS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
-                case Constants.NEXT_CRAPSTAKE_CD_TIME:
+                case Constants.MESSAGE_BUFFER_SIZE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1500, writer);
                     break;
-                case Constants.CHARACTERNAME_LENGTH_MAX:
+                case Constants.WAVE_WRAP_SECONDS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)86400, writer);
                     break;
-                case Constants.PACKET_DCBUFFER_LEN:
+                case Constants.WAVE_SIMPLEXNOISE_SEED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)24301, writer);
                     break;
-                case Constants.AITEM_ID:
+                case Constants.LARGE_PACKET_CHUNK_SIZE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1000, writer);
                     break;
-                case Constants.SEC_IN_DAY:
+                case Constants.LARGE_PACKET_MAX_SIZE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)65536, writer);
                     break;
                 default:
@@ -665,65 +665,65 @@ namespace Ocean.Proto
             switch (num)
             {
                 case (int)16384:
-                    result = Constants.PACKET_BUFFER_LEN;
+                    result = Constants.MAX_SEQUENCE_JUMP;
                     break;
                 // 4, 5 and 6 all decode to the same member, and the writer only ever produces 4.
                 case (int)4:
                 case (int)5:
                 case (int)6:
-                    result = Constants.PACKET_BUFFER_LEN_SHIFT;
+                    result = Constants.SESSIONID_BYTES;
                     break;
                 // 8 and 9 both decode to PACKET_HEADER_LEN, and the writer only ever produces 8.
                 case (int)8:
                 case (int)9:
-                    result = Constants.PACKET_HEADER_LEN;
+                    result = Constants.PLAINTEXT_BYTES;
                     break;
                 case (int)21:
-                    result = Constants.PACKET_HEADER_LEN0_EX;
+                    result = Constants.CTR_SEQ_BITS;
                     break;
                 case (int)3:
-                    result = Constants.PACKET_HEADER_LEN0_OFFSET;
+                    result = Constants.CTR_SEM_BITS;
                     break;
                 case (int)2:
-                    result = Constants.PACKET_HEADER_NUM_BITS;
+                    result = Constants.OPCODE_BYTES;
                     break;
                 case (int)16:
-                    result = Constants.PACKET_OPCODE_MASK;
+                    result = Constants.OPCODE_BITS;
                     break;
                 // 30 and 31 both decode to OPCODE_MAXVALUE, and the writer only produces 30.
                 case (int)30:
                 case (int)31:
-                    result = Constants.OPCODE_MAXVALUE;
+                    result = Constants.TICK_RATE;
                     break;
                 case (int)33333:
-                    result = Constants.OPCODE_MIN;
+                    result = Constants.TICK_USEC;
                     break;
                 case (int)50000:
-                    result = Constants.OPCODE_SHIFT;
+                    result = Constants.TIMESYNC_INIT_INTERVAL;
                     break;
                 case (int)3000000:
-                    result = Constants.PACKET_STATE_SHIFT;
+                    result = Constants.TIMESYNC_INTERVAL;
                     break;
                 case (int)20:
-                    result = Constants.NUM_ALLOWED_QUEST_STATES;
+                    result = Constants.TIMESYNC_INIT_SAMPLES;
                     break;
                 case (int)15:
-                    result = Constants.AWARD_PER_TALK;
+                    result = Constants.CONNECTION_TIMEOUT_SECONDS;
                     break;
                 case (int)1500:
-                    result = Constants.NEXT_CRAPSTAKE_CD_TIME;
+                    result = Constants.MESSAGE_BUFFER_SIZE;
                     break;
                 case (int)86400:
-                    result = Constants.CHARACTERNAME_LENGTH_MAX;
+                    result = Constants.WAVE_WRAP_SECONDS;
                     break;
                 case (int)24301:
-                    result = Constants.PACKET_DCBUFFER_LEN;
+                    result = Constants.WAVE_SIMPLEXNOISE_SEED;
                     break;
                 case (int)1000:
-                    result = Constants.AITEM_ID;
+                    result = Constants.LARGE_PACKET_CHUNK_SIZE;
                     break;
                 case (int)65536:
-                    result = Constants.SEC_IN_DAY;
+                    result = Constants.LARGE_PACKET_MAX_SIZE;
                     break;
                 // Numbers outside the listed set, such as 7, raise an enum exception.
                 default:
@@ -818,7 +818,7 @@ namespace Ocean.Proto
         /// </summary>
         private static void Write(Crew.Opcode opcode, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (opcode)
             {
                 case Crew.Opcode.OPCODE:
@@ -858,17 +858,17 @@ namespace Ocean.Proto
         {
             if (obj.GetType() != typeof(CrewMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CrewMember), obj.GetType());
             uint __id = (uint)obj.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32((uint)__id, writer);
             uint __level = (uint)obj.level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32((uint)__level, writer);
             // When training_finishes_atSpecified is false, no field 3 is written at all, so an
             // unset value and a zero value encode differently.
             if (obj.training_finishes_atSpecified)
             {
                 uint __training_finishes_at = (uint)obj.training_finishes_at;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)__training_finishes_at, writer);
             }
             // Talents are written unpacked, with each value getting its own field 4 header byte
@@ -879,7 +879,7 @@ namespace Ocean.Proto
             {
                 foreach (var oneItem in __talents)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteUInt32((uint)oneItem, writer);
 
                 }
@@ -888,7 +888,7 @@ namespace Ocean.Proto
             if (obj.respec_finishes_atSpecified)
             {
                 uint __respec_finishes_at = (uint)obj.respec_finishes_at;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)__respec_finishes_at, writer);
             }
             // respec_talents follow the same unpacked pattern under field 6, with header byte 0x30
@@ -898,7 +898,7 @@ namespace Ocean.Proto
             {
                 foreach (var oneItem in __respec_talents)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteUInt32((uint)oneItem, writer);
 
                 }

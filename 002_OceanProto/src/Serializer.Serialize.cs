@@ -12,11 +12,11 @@ namespace Ocean.Proto
             int num = source.ReadInt32();
             if (num == 1)
             {
-                result = LocalChat.Scope.HOUSE;
+                result = LocalChat.Scope.TEAM;
             }
             else if (num == 2)
             {
-                result = LocalChat.Scope.ACTOR;
+                result = LocalChat.Scope.INSTANCE;
             }
             else
             {
@@ -58,8 +58,8 @@ namespace Ocean.Proto
 
         private static void Write(MapReady.IsEmpty value, global::ProtoBuf.ProtoWriter source)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
-            if (value == MapReady.IsEmpty.OKAY)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            if (value == MapReady.IsEmpty.VALUE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, source);
                 return;
@@ -73,7 +73,7 @@ namespace Ocean.Proto
             int num = source.ReadInt32();
             if (num == 1)
             {
-                result = MapReady.IsEmpty.OKAY;
+                result = MapReady.IsEmpty.VALUE;
             }
             else
             {
@@ -84,8 +84,8 @@ namespace Ocean.Proto
 
         private static void Write(MapReady.Opcode value, global::ProtoBuf.ProtoWriter source)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
-            if (value == MapReady.Opcode.MATCH_MAP_READY)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            if (value == MapReady.Opcode.OPCODE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, source);
                 return;
@@ -99,7 +99,7 @@ namespace Ocean.Proto
             int num = source.ReadInt32();
             if (num == 23)
             {
-                result = MapReady.Opcode.MATCH_MAP_READY;
+                result = MapReady.Opcode.OPCODE;
             }
             else
             {
@@ -115,7 +115,7 @@ namespace Ocean.Proto
                 ThrowUnexpectedSubtype(typeof(MapTravel), value.GetType());
             }
             uint map_id = value.map_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(map_id, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -158,8 +158,8 @@ namespace Ocean.Proto
 
         private static void Write(MapTravel.Opcode value, global::ProtoBuf.ProtoWriter source)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
-            if (value == MapTravel.Opcode.MATCH_MAP_TRAVEL)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            if (value == MapTravel.Opcode.OPCODE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, source);
                 return;
@@ -173,7 +173,7 @@ namespace Ocean.Proto
             int num = source.ReadInt32();
             if (num == 14)
             {
-                result = MapTravel.Opcode.MATCH_MAP_TRAVEL;
+                result = MapTravel.Opcode.OPCODE;
             }
             else
             {
@@ -215,8 +215,8 @@ namespace Ocean.Proto
 
         private static void Write(MatchmakingCanceled.Opcode value, global::ProtoBuf.ProtoWriter source)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
-            if (value == MatchmakingCanceled.Opcode.MATCH_MATCHMAKING_CANCELED)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            if (value == MatchmakingCanceled.Opcode.OPCODE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(59, source);
                 return;
@@ -230,7 +230,7 @@ namespace Ocean.Proto
             int num = source.ReadInt32();
             if (num == 59)
             {
-                result = MatchmakingCanceled.Opcode.MATCH_MATCHMAKING_CANCELED;
+                result = MatchmakingCanceled.Opcode.OPCODE;
             }
             else
             {
@@ -351,8 +351,8 @@ namespace Ocean.Proto
 
         private static void Write(MatchmakingParams.Opcode value, global::ProtoBuf.ProtoWriter source)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
-            if (value == MatchmakingParams.Opcode.MATCH_MATCHMAKING_PARAMS)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            if (value == MatchmakingParams.Opcode.OPCODE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5004, source);
                 return;
@@ -366,7 +366,7 @@ namespace Ocean.Proto
             int num = source.ReadInt32();
             if (num == 5004)
             {
-                result = MatchmakingParams.Opcode.MATCH_MATCHMAKING_PARAMS;
+                result = MatchmakingParams.Opcode.OPCODE;
             }
             else
             {
@@ -384,13 +384,13 @@ namespace Ocean.Proto
             if (value.players_in_queueSpecified)
             {
                 uint players_in_queue = value.players_in_queue;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(players_in_queue, dest);
             }
             if (value.fleets_in_queueSpecified)
             {
                 uint fleets_in_queue = value.fleets_in_queue;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(fleets_in_queue, dest);
             }
             if (value.average_wait_timeSpecified)
@@ -468,8 +468,8 @@ namespace Ocean.Proto
 
         private static void Write(MatchmakingStats.Opcode value, global::ProtoBuf.ProtoWriter source)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
-            if (value == MatchmakingStats.Opcode.MATCH_MATCHMAKING_STATS)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            if (value == MatchmakingStats.Opcode.OPCODE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, source);
                 return;
@@ -483,7 +483,7 @@ namespace Ocean.Proto
             int num = source.ReadInt32();
             if (num == 51)
             {
-                result = MatchmakingStats.Opcode.MATCH_MATCHMAKING_STATS;
+                result = MatchmakingStats.Opcode.OPCODE;
             }
             else
             {
@@ -499,7 +499,7 @@ namespace Ocean.Proto
                 ThrowUnexpectedSubtype(typeof(MemberInfo), value.GetType());
             }
             uint id = value.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
             string name = value.name;
             if (name != null)
@@ -510,7 +510,7 @@ namespace Ocean.Proto
             if (value.flagsSpecified)
             {
                 Ocean.Data.Group.MemberFlags flags = value.flags;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 switch (flags)
                 {
                     case Ocean.Data.Group.MemberFlags.IsLeader:
@@ -548,19 +548,19 @@ namespace Ocean.Proto
             if (value.infamySpecified)
             {
                 uint infamy = value.infamy;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(infamy, dest);
             }
             if (value.countrySpecified)
             {
                 uint country = value.country;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(country, dest);
             }
             if (value.captain_levelSpecified)
             {
                 uint captain_level = value.captain_level;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(captain_level, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -780,8 +780,8 @@ namespace Ocean.Proto
 
         private static void Write(MessageBundle.Opcode value, global::ProtoBuf.ProtoWriter source)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
-            if (value == MessageBundle.Opcode.MATCH_MESSAGE_BUNDLE)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            if (value == MessageBundle.Opcode.OPCODE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(139, source);
                 return;
@@ -795,7 +795,7 @@ namespace Ocean.Proto
             int num = source.ReadInt32();
             if (num == 139)
             {
-                result = MessageBundle.Opcode.MATCH_MESSAGE_BUNDLE;
+                result = MessageBundle.Opcode.OPCODE;
             }
             else
             {
@@ -811,7 +811,7 @@ namespace Ocean.Proto
                 ThrowUnexpectedSubtype(typeof(MoveItem), value.GetType());
             }
             uint transient_id = value.transient_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(transient_id, dest);
             int context = value.context;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
@@ -887,8 +887,8 @@ namespace Ocean.Proto
 
         private static void Write(MoveItem.Opcode value, global::ProtoBuf.ProtoWriter source)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
-            if (value == MoveItem.Opcode.MOVE_ITEM)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            if (value == MoveItem.Opcode.OPCODE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(102, source);
                 return;
@@ -902,7 +902,7 @@ namespace Ocean.Proto
             int num = source.ReadInt32();
             if (num == 102)
             {
-                result = MoveItem.Opcode.MOVE_ITEM;
+                result = MoveItem.Opcode.OPCODE;
             }
             else
             {
@@ -918,13 +918,13 @@ namespace Ocean.Proto
                 ThrowUnexpectedSubtype(typeof(NewBoat), value.GetType());
             }
             uint object_id = value.object_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(object_id, dest);
             uint client_id = value.client_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(client_id, dest);
             uint boat_item = value.boat_item;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(boat_item, dest);
             Vector3 position = value.position;
             if (position != null)
@@ -940,19 +940,19 @@ namespace Ocean.Proto
             if (value.healthSpecified)
             {
                 int health = value.health;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(health, dest);
             }
             if (value.spawn_point_idSpecified)
             {
                 uint spawn_point_id = value.spawn_point_id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(spawn_point_id, dest);
             }
             if (value.weapon_item_idSpecified)
             {
                 uint weapon_item_id = value.weapon_item_id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(weapon_item_id, dest);
             }
             AABB3 hitbox = value.hitbox;

@@ -23,7 +23,7 @@ namespace Ocean.Proto
     /// ThrowEnumException after the header has already been written.
     /// </summary>
     static void Write(PerksType.Type instance,ProtoWriter writer){
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     if(instance == PerksType.Type.Inactive){
       ProtoWriter.WriteInt32(1, writer);
     }
@@ -106,7 +106,7 @@ namespace Ocean.Proto
   }
   
   static void Write(ProjectileType.Type instance,ProtoWriter writer){
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     if(instance == ProjectileType.Type.Generic){
       ProtoWriter.WriteInt32(1, writer);
     }
@@ -209,7 +209,7 @@ namespace Ocean.Proto
   /// range is 0 to 4. For example, Rage writes 4 and None writes 0.
   /// </summary>
   static void Write(ResourceType.Type instance,ProtoWriter writer){
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     if(instance == ResourceType.Type.None){
       ProtoWriter.WriteInt32(0, writer);
     }
@@ -295,7 +295,7 @@ namespace Ocean.Proto
   /// existing ones.
   /// </summary>
   static void Write(SkillAiming.Type instance,ProtoWriter writer){
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     if(instance == SkillAiming.Type.Omnidirectional){
       ProtoWriter.WriteInt32(1, writer);
     }
@@ -379,7 +379,7 @@ namespace Ocean.Proto
   /// separate overloads, so changing one table does not change the other.
   /// </summary>
   static void Write(TalentType.Type instance,ProtoWriter writer){
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     if(instance == TalentType.Type.Inactive){
       ProtoWriter.WriteInt32(1, writer);
     }
@@ -455,7 +455,7 @@ namespace Ocean.Proto
   /// written.
   /// </summary>
   static void Write(Team.Dummy instance,ProtoWriter writer){
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     if(instance == Team.Dummy.None){
       ProtoWriter.WriteInt32(0, writer);
     }
@@ -593,19 +593,19 @@ namespace Ocean.Proto
       TypeModel.ThrowUnexpectedSubtype(typeof (Achievement), instance.GetType());
     }
     uint value = instance.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteUInt32(value, writer);
     uint value2 = instance.achieved_tier;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteUInt32(value2, writer);
     uint value3 = instance.rewards_claimed;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteUInt32(value3, writer);
     ulong value4 = instance.progress;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteUInt64(value4, writer);
     uint value5 = instance.level;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteUInt32(value5, writer);
     ProtoWriter.AppendExtensionData(instance, writer);
   }
@@ -769,8 +769,8 @@ namespace Ocean.Proto
   /// GetAchievements is the only member and is written as 92. Any other value throws.
   /// </summary>
   static void Write(AchievementData.Opcode instance,ProtoWriter writer){
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-    if(instance == AchievementData.Opcode.GetAchievements){
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    if(instance == AchievementData.Opcode.OPCODE){
       ProtoWriter.WriteInt32(92, writer);
     }
     else {
@@ -783,7 +783,7 @@ namespace Ocean.Proto
     // Only 92 decodes, to GetAchievements. Every other number, including 0, throws.
     int num = reader.ReadInt32();
     if(num == 92){
-      result = AchievementData.Opcode.GetAchievements;
+      result = AchievementData.Opcode.OPCODE;
     }
     else {
       reader.ThrowEnumException(typeof (AchievementData.Opcode), num);
@@ -800,10 +800,10 @@ namespace Ocean.Proto
       TypeModel.ThrowUnexpectedSubtype(typeof (AchievementProgress), instance.GetType());
     }
     uint value = instance.achievement_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteUInt32(value, writer);
     ulong value2 = instance.progress;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteUInt64(value2, writer);
     ProtoWriter.AppendExtensionData(instance, writer);
   }
@@ -857,8 +857,8 @@ namespace Ocean.Proto
   /// header.
   /// </summary>
   static void Write(AchievementProgress.Opcode instance,ProtoWriter writer){
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-    if(instance == AchievementProgress.Opcode.LevelUp){
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    if(instance == AchievementProgress.Opcode.OPCODE){
       ProtoWriter.WriteInt32(180, writer);
     }
     else {
@@ -871,7 +871,7 @@ namespace Ocean.Proto
     // Only 180 decodes, to LevelUp. Any other number throws.
     int num = reader.ReadInt32();
     if(num == 180){
-      result = AchievementProgress.Opcode.LevelUp;
+      result = AchievementProgress.Opcode.OPCODE;
     }
     else {
       reader.ThrowEnumException(typeof (AchievementProgress.Opcode), num);
@@ -888,10 +888,10 @@ namespace Ocean.Proto
       TypeModel.ThrowUnexpectedSubtype(typeof (AchievementUnlocked), instance.GetType());
     }
     uint value = instance.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteUInt32(value, writer);
     uint value2 = instance.tier;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteUInt32(value2, writer);
     ProtoWriter.AppendExtensionData(instance, writer);
   }
