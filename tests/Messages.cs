@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Ocean.Proto;
+using Serializer = Ocean.Proto.Serializer;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Xunit;

@@ -17,12 +17,11 @@ namespace Ocean.Proto {
       set { _crewMemberId = value; }
     }
     /// <summary>
-    /// Packed: all indexes go into one length-delimited field 2 as consecutive varints, not one
-    /// tagged entry each. The list is read-only and filled in place, and an empty list writes
-    /// nothing.
+    /// Each index is written as its own tagged field-2 entry, as the serializer writes it. The list
+    /// is read-only and filled in place, and an empty list writes nothing.
     /// </summary>
     private readonly List<uint> _talentIndexes = new List<uint>();
-    [ProtoMember(2, Name=@"talent_indexes", DataFormat = DataFormat.TwosComplement, Options = MemberSerializationOptions.Packed)]
+    [ProtoMember(2, Name=@"talent_indexes", DataFormat = DataFormat.TwosComplement)]
     public List<uint> talent_indexes { get { return _talentIndexes; } }
   
     private IExtension extensionObject;

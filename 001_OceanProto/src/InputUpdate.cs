@@ -1,10 +1,9 @@
 /*
  * Sends one object's control input under opcode 63: lists of throttle and turning samples, two
  * optional integer offsets, and the turret's orientation and pitch with optional velocities. The
- * two sample lists are packed fixed-size floats, so each entry costs four bytes inside a single
- * block. The turret angles are required and always written. The offsets and velocities use
- * nullable fields and are written only when assigned, so a receiver can tell an omitted value from
- * 0.
+ * two sample lists are fixed-size floats, each entry written under its own tag. The turret
+ * angles are required and always written. The offsets and velocities use nullable fields and are
+ * written only when assigned, so a receiver can tell an omitted value from 0.
  */
 namespace Ocean.Proto {
   using pb = global::ProtoBuf;
@@ -28,14 +27,14 @@ namespace Ocean.Proto {
     private pb::IExtension extensionObject;
 
     /// <summary>
-    /// Packed puts all entries in one length-delimited block: for three samples that is the tag
-    /// byte, a length of 12, then 12 bytes of floats, instead of a tag before every value.
+    /// Each sample is written with its own tag before four bytes of float, as the serializer
+    /// writes it.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, Name=@"throttle", DataFormat = global::ProtoBuf.DataFormat.FixedSize, Options = global::ProtoBuf.MemberSerializationOptions.Packed)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"throttle", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     public scg::List<float> throttle {
       get { return _throttle; }
     }
-    [global::ProtoBuf.ProtoMember(2, Name=@"turning", DataFormat = global::ProtoBuf.DataFormat.FixedSize, Options = global::ProtoBuf.MemberSerializationOptions.Packed)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"turning", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     public scg::List<float> turning {
       get { return _turning; }
     }

@@ -2,7 +2,7 @@
  * Describes an item in which every scalar is optional. Each scalar sits in a nullable backing
  * field, and its getter returns zero when the field is unset. A paired Specified flag, plus
  * ShouldSerialize and Reset methods, let protobuf-net write only the fields that were assigned.
- * The perks list is always present and is written packed. Unknown fields read from the wire are
+ * The perks list is always present and is written one tagged entry a perk. Unknown fields read from the wire are
  * kept in the extension object, so they survive a round trip.
  */
 using System;
@@ -95,10 +95,9 @@ namespace Ocean.Proto
         /// </summary>
         private readonly List<uint> _perks = new List<uint>();
         /// <summary>
-        /// Packed writes all perks as one length-prefixed run of varints; for example, perks 1, 2
-        /// and 3 need three payload bytes under a single tag.
+        /// Each perk is written as its own tagged varint, as the serializer writes it.
         /// </summary>
-        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"perks", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Options = MemberSerializationOptions.Packed)]
+        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"perks", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<uint> perks { get { return _perks; } }
 
         private int? _context;

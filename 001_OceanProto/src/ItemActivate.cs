@@ -3,7 +3,7 @@
  * optional floats, vectors and ids. Required fields are plain backing fields that are always
  * written. Optional scalars use a nullable field with a Specified flag and a ShouldSerialize/Reset
  * pair that protobuf-net consults. The two vectors are made optional through null references.
- * Angles form a packed list that is never null, and unknown fields are kept for round trips.
+ * Angles form a list that is never null, and unknown fields are kept for round trips.
  */
 using System;
 using System.Collections.Generic;
@@ -195,10 +195,10 @@ namespace Ocean.Proto
         /// </summary>
         private readonly List<float> _angles = new List<float>();
         /// <summary>
-        /// Packed FixedSize writes the floats back to back after one tag and length; three angles,
-        /// for example, take twelve payload bytes.
+        /// Each angle is written with its own tag before four bytes of float, as the serializer
+        /// writes it.
         /// </summary>
-        [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"angles", DataFormat = global::ProtoBuf.DataFormat.FixedSize, Options = MemberSerializationOptions.Packed)]
+        [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"angles", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public List<float> angles { get { return _angles; } }
 
         private uint? _activationSequence;

@@ -719,7 +719,7 @@ namespace Ocean.Proto {
 namespace Ocean.Proto {
   /// <summary>
   /// Has no opcode and appears as an element of Crew.members. Two of its fields are optional, and
-  /// both of its lists are packed.
+  /// both of its lists are written one tagged entry a value.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"CrewMember")]
   public class CrewMember : global::ProtoBuf.IExtensible
@@ -765,11 +765,10 @@ namespace Ocean.Proto {
 
     private readonly global::System.Collections.Generic.List<uint> _talents = new global::System.Collections.Generic.List<uint>();
     /// <summary>
-    /// Packed, so all talents share one length-delimited field-4 entry. For example, [1, 2, 300]
-    /// becomes tag 22, length 04, then 01 02 AC 02: 6 bytes, compared with 7 if each value carried
-    /// its own tag. An empty list writes nothing.
+    /// Each talent is written as its own tagged field-4 varint, as the serializer writes it. An
+    /// empty list writes nothing.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, Name=@"talents", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Options = global::ProtoBuf.MemberSerializationOptions.Packed)]
+    [global::ProtoBuf.ProtoMember(4, Name=@"talents", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<uint> talents
     {
       get { return _talents; }
@@ -797,10 +796,10 @@ namespace Ocean.Proto {
 
     private readonly global::System.Collections.Generic.List<uint> _respecTalents = new global::System.Collections.Generic.List<uint>();
     /// <summary>
-    /// A separate packed list under field 6. It is encoded the same way as talents, but its entries
-    /// are kept apart from them.
+    /// A separate list under field 6. It is encoded the same way as talents, but its entries are
+    /// kept apart from them.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, Name=@"respec_talents", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Options = global::ProtoBuf.MemberSerializationOptions.Packed)]
+    [global::ProtoBuf.ProtoMember(6, Name=@"respec_talents", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<uint> respec_talents
     {
       get { return _respecTalents; }

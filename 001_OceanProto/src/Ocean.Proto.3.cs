@@ -772,12 +772,11 @@ namespace Ocean.Proto
         }
 
         /// <summary>
-        /// Packed writes all indexes in one length-delimited block. For [1, 2, 300] that is one
-        /// tag, a length byte of 4, then varints of 1, 1 and 2 bytes, 6 bytes in total against 7
-        /// unpacked. An empty list writes nothing.
+        /// Each index is written as its own tagged varint, as the serializer writes it. An empty
+        /// list writes nothing.
         /// </summary>
         private readonly global::System.Collections.Generic.List<uint> _talentIndexes = new global::System.Collections.Generic.List<uint>();
-        [global::ProtoBuf.ProtoMember(2, Name="talent_indexes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Options = global::ProtoBuf.MemberSerializationOptions.Packed)]
+        [global::ProtoBuf.ProtoMember(2, Name="talent_indexes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> talent_indexes
         {
             get { return _talentIndexes; }

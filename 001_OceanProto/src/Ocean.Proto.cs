@@ -777,8 +777,7 @@ namespace Ocean.Proto {
     }
     
     /// <summary>
-    /// Carries a repeated list of uint values under tag 1, stored in the packed form described
-    /// below.
+    /// Carries a repeated list of uint values under tag 1, stored in the form described below.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name=@"BuyResult")]
     [global::System.Serializable]
@@ -786,11 +785,9 @@ namespace Ocean.Proto {
     {
         private readonly global::System.Collections.Generic.List<uint> _transientId = new global::System.Collections.Generic.List<uint>();
         /// <summary>
-        /// Packed writes all values in one length-delimited block instead of one key per value. The
-        /// list [1, 2, 300] becomes 0x0A 0x04 0x01 0x02 0xAC 0x02, six bytes, versus seven when
-        /// each value carries its own 0x08 key.
+        /// Each value is written with its own 0x08 key, as the serializer writes it.
         /// </summary>
-        [global::ProtoBuf.ProtoMemberAttribute(1, Name=@"transient_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Options = global::ProtoBuf.MemberSerializationOptions.Packed)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, Name=@"transient_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> transient_id
         {
             get { return _transientId; }

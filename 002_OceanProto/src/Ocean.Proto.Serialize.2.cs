@@ -274,7 +274,7 @@ namespace Ocean.Proto
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(value)
             {
-                case global::Ocean.Data.Group.MemberFlags.NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                case global::Ocean.Data.Group.MemberFlags.MEMBER_NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 case global::Ocean.Data.Group.MemberFlags.OFFLINE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
@@ -297,7 +297,7 @@ namespace Ocean.Proto
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case 0: value = global::Ocean.Data.Group.MemberFlags.NONE; break;
+                case 0: value = global::Ocean.Data.Group.MemberFlags.MEMBER_NONE; break;
                 case 1: value = global::Ocean.Data.Group.MemberFlags.OFFLINE; break;
                 case 2: value = global::Ocean.Data.Group.MemberFlags.FROZEN; break;
                 case 1073741824: value = global::Ocean.Data.Group.MemberFlags.RESERVED1; break;

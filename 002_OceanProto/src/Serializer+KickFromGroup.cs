@@ -17,19 +17,19 @@ namespace Ocean.Proto
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value2)
 			{
-			case Group.Type.TypeUnknown:
+			case Group.Type.NONE:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case Group.Type.TypeTeam:
+			case Group.Type.ECLIPSE_1:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case Group.Type.TypeLegion:
+			case Group.Type.ECLIPSE_2:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case Group.Type.TypeUser:
+			case Group.Type.ECLIPSE_3:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case Group.Type.TypeMatchmaking:
+			case Group.Type.ECLIPSE_4:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -58,26 +58,26 @@ namespace Ocean.Proto
 						obj = obj2;
 					}
 					int num2 = source.ReadInt32();
-					Group.Type group_type = Group.Type.TypeUnknown;
+					Group.Type group_type = Group.Type.NONE;
 					if (num2 == 0)
 					{
-						group_type = Group.Type.TypeUnknown;
+						group_type = Group.Type.NONE;
 					}
 					else if (num2 == 1)
 					{
-						group_type = Group.Type.TypeTeam;
+						group_type = Group.Type.ECLIPSE_1;
 					}
 					else if (num2 == 2)
 					{
-						group_type = Group.Type.TypeLegion;
+						group_type = Group.Type.ECLIPSE_2;
 					}
 					else if (num2 == 3)
 					{
-						group_type = Group.Type.TypeUser;
+						group_type = Group.Type.ECLIPSE_3;
 					}
 					else if (num2 == 4)
 					{
-						group_type = Group.Type.TypeMatchmaking;
+						group_type = Group.Type.ECLIPSE_4;
 					}
 					else
 					{

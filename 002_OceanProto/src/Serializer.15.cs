@@ -24,13 +24,13 @@ namespace Ocean.Proto
           switch (status)
           {
             case 0:
-              obj.match_status = MatchStatus.NONE;
+              obj.match_status = MatchStatus.UNKNOWN;
               break;
             case 1:
-              obj.match_status = MatchStatus.SUCCESS;
+              obj.match_status = MatchStatus.MATCHED;
               break;
             case 2:
-              obj.match_status = MatchStatus.TIMEOUT;
+              obj.match_status = MatchStatus.UNMATCHED;
               break;
             default:
               reader.ThrowEnumException(typeof (MatchStatus), status);
@@ -68,19 +68,19 @@ namespace Ocean.Proto
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (flags)
       {
-        case MemberFlags.NONE:
+        case MemberFlags.MEMBER_NONE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case MemberFlags.OWNER:
+        case MemberFlags.OFFLINE:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case MemberFlags.ADMIN:
+        case MemberFlags.FROZEN:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case MemberFlags.POLYGON_IMMUNE:
+        case MemberFlags.RESERVED1:
           ProtoWriter.WriteInt32(1073741824, writer);
           break;
-        case MemberFlags.BANNED:
+        case MemberFlags.RESERVED2:
           ProtoWriter.WriteInt32(536870912, writer);
           break;
         default:
@@ -119,19 +119,19 @@ namespace Ocean.Proto
             switch (flagsValue)
             {
               case 0:
-                obj.flags = MemberFlags.NONE;
+                obj.flags = MemberFlags.MEMBER_NONE;
                 break;
               case 1:
-                obj.flags = MemberFlags.OWNER;
+                obj.flags = MemberFlags.OFFLINE;
                 break;
               case 2:
-                obj.flags = MemberFlags.ADMIN;
+                obj.flags = MemberFlags.FROZEN;
                 break;
               case 1073741824:
-                obj.flags = MemberFlags.POLYGON_IMMUNE;
+                obj.flags = MemberFlags.RESERVED1;
                 break;
               case 536870912:
-                obj.flags = MemberFlags.BANNED;
+                obj.flags = MemberFlags.RESERVED2;
                 break;
               default:
                 reader.ThrowEnumException(typeof (MemberFlags), flagsValue);

@@ -341,19 +341,19 @@ namespace Ocean.Proto {
             Ocean.Data.Group.Type group_type = value.group_type;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (group_type) {
-                case Ocean.Data.Group.Type.SQUAD:
+                case Ocean.Data.Group.Type.NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Ocean.Data.Group.Type.FACTION:
+                case Ocean.Data.Group.Type.ECLIPSE_1:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Ocean.Data.Group.Type.DIPLOMACY:
+                case Ocean.Data.Group.Type.ECLIPSE_2:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Ocean.Data.Group.Type.MARKET:
+                case Ocean.Data.Group.Type.ECLIPSE_3:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Ocean.Data.Group.Type.CHAT:
+                case Ocean.Data.Group.Type.ECLIPSE_4:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
@@ -380,19 +380,19 @@ namespace Ocean.Proto {
                         int rawValue = source.ReadInt32();
                         switch (rawValue) {
                             case 0:
-                                type = Ocean.Data.Group.Type.SQUAD;
+                                type = Ocean.Data.Group.Type.NONE;
                                 break;
                             case 1:
-                                type = Ocean.Data.Group.Type.FACTION;
+                                type = Ocean.Data.Group.Type.ECLIPSE_1;
                                 break;
                             case 2:
-                                type = Ocean.Data.Group.Type.DIPLOMACY;
+                                type = Ocean.Data.Group.Type.ECLIPSE_2;
                                 break;
                             case 3:
-                                type = Ocean.Data.Group.Type.MARKET;
+                                type = Ocean.Data.Group.Type.ECLIPSE_3;
                                 break;
                             case 4:
-                                type = Ocean.Data.Group.Type.CHAT;
+                                type = Ocean.Data.Group.Type.ECLIPSE_4;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(Ocean.Data.Group.Type), rawValue);

@@ -299,19 +299,19 @@ namespace Ocean.Proto
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (type == Ocean.Data.Group.Type.PARTY)
+			else if (type == Ocean.Data.Group.Type.ECLIPSE_1)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (type == Ocean.Data.Group.Type.GUILD)
+			else if (type == Ocean.Data.Group.Type.ECLIPSE_2)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 			}
-			else if (type == Ocean.Data.Group.Type.RAID)
+			else if (type == Ocean.Data.Group.Type.ECLIPSE_3)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 			}
-			else if (type == Ocean.Data.Group.Type.NOT_FOUND)
+			else if (type == Ocean.Data.Group.Type.ECLIPSE_4)
 			{
 				ProtoWriter.WriteInt32(4, writer);
 			}
@@ -341,13 +341,13 @@ namespace Ocean.Proto
 					{
 						group_type = Ocean.Data.Group.Type.NONE;
 					} else if (num2 == 1) {
-						group_type = Ocean.Data.Group.Type.PARTY;
+						group_type = Ocean.Data.Group.Type.ECLIPSE_1;
 					} else if (num2 == 2) {
-						group_type = Ocean.Data.Group.Type.GUILD;
+						group_type = Ocean.Data.Group.Type.ECLIPSE_2;
 					} else if (num2 == 3) {
-						group_type = Ocean.Data.Group.Type.RAID;
+						group_type = Ocean.Data.Group.Type.ECLIPSE_3;
 					} else if (num2 == 4) {
-						group_type = Ocean.Data.Group.Type.NOT_FOUND;
+						group_type = Ocean.Data.Group.Type.ECLIPSE_4;
 					} else {
 						reader.ThrowEnumException(typeof(Ocean.Data.Group.Type), num2);
 					}

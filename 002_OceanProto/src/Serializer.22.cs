@@ -1028,15 +1028,15 @@ namespace Ocean.Proto
 			}
 			Ocean.Data.ResourceType.Type type = a.type;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (type != Ocean.Data.ResourceType.Type.FOOD)
+			if (type != Ocean.Data.ResourceType.Type.ENERGY)
 			{
-				if (type != Ocean.Data.ResourceType.Type.GOLD)
+				if (type != Ocean.Data.ResourceType.Type.MINERALS)
 				{
-					if (type != Ocean.Data.ResourceType.Type.IRON)
+					if (type != Ocean.Data.ResourceType.Type.DEUTERIUM)
 					{
-						if (type != Ocean.Data.ResourceType.Type.STONE)
+						if (type != Ocean.Data.ResourceType.Type.DARK_MATTER)
 						{
-							if (type != Ocean.Data.ResourceType.Type.WOOD)
+							if (type != Ocean.Data.ResourceType.Type.CASH)
 							{
 								ProtoWriter.ThrowEnumException(b, type);
 							}

@@ -309,11 +309,11 @@ namespace Ocean.Proto
 			Ocean.Data.Group.Type c = a.group_type;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch (c) {
-				case Ocean.Data.Group.Type.NA: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-				case Ocean.Data.Group.Type.FreeForAll: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-				case Ocean.Data.Group.Type.TeamVsTeam: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-				case Ocean.Data.Group.Type.Guild: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-				case Ocean.Data.Group.Type.Three: ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+				case Ocean.Data.Group.Type.NONE: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+				case Ocean.Data.Group.Type.ECLIPSE_1: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+				case Ocean.Data.Group.Type.ECLIPSE_2: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+				case Ocean.Data.Group.Type.ECLIPSE_3: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+				case Ocean.Data.Group.Type.ECLIPSE_4: ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(b, c); break;
 			}
 			uint d = a.user;
@@ -322,11 +322,11 @@ namespace Ocean.Proto
 			Ocean.Data.Group.MemberFlags e = a.flags;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 			switch (e) {
-				case Ocean.Data.Group.MemberFlags.None: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-				case Ocean.Data.Group.MemberFlags.Leader: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-				case Ocean.Data.Group.MemberFlags.Officer: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-				case Ocean.Data.Group.MemberFlags.Solicitor: ProtoBuf.ProtoWriter.WriteInt32(1073741824, b); break;
-				case Ocean.Data.Group.MemberFlags.Applicant: ProtoBuf.ProtoWriter.WriteInt32(536870912, b); break;
+				case Ocean.Data.Group.MemberFlags.MEMBER_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+				case Ocean.Data.Group.MemberFlags.OFFLINE: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+				case Ocean.Data.Group.MemberFlags.FROZEN: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+				case Ocean.Data.Group.MemberFlags.RESERVED1: ProtoBuf.ProtoWriter.WriteInt32(1073741824, b); break;
+				case Ocean.Data.Group.MemberFlags.RESERVED2: ProtoBuf.ProtoWriter.WriteInt32(536870912, b); break;
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(b, e); break;
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -340,11 +340,11 @@ namespace Ocean.Proto
 					if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new SetGroupMemberFlags(), b);
 					int i = b.ReadInt32();
 					switch(i) {
-						case 0: c = Ocean.Data.Group.Type.NA; break;
-						case 1: c = Ocean.Data.Group.Type.FreeForAll; break;
-						case 2: c = Ocean.Data.Group.Type.TeamVsTeam; break;
-						case 3: c = Ocean.Data.Group.Type.Guild; break;
-						case 4: c = Ocean.Data.Group.Type.Three; break;
+						case 0: c = Ocean.Data.Group.Type.NONE; break;
+						case 1: c = Ocean.Data.Group.Type.ECLIPSE_1; break;
+						case 2: c = Ocean.Data.Group.Type.ECLIPSE_2; break;
+						case 3: c = Ocean.Data.Group.Type.ECLIPSE_3; break;
+						case 4: c = Ocean.Data.Group.Type.ECLIPSE_4; break;
 						default: b.ThrowEnumException(typeof(Ocean.Data.Group.Type), i); break;
 					}
 					a.group_type = c;
@@ -356,11 +356,11 @@ namespace Ocean.Proto
 					if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new SetGroupMemberFlags(), b);
 					int i = b.ReadInt32();
 					switch(i) {
-						case 0: d = Ocean.Data.Group.MemberFlags.None; break;
-						case 1: d = Ocean.Data.Group.MemberFlags.Leader; break;
-						case 2: d = Ocean.Data.Group.MemberFlags.Officer; break;
-						case 1073741824: d = Ocean.Data.Group.MemberFlags.Solicitor; break;
-						case 536870912: d = Ocean.Data.Group.MemberFlags.Applicant; break;
+						case 0: d = Ocean.Data.Group.MemberFlags.MEMBER_NONE; break;
+						case 1: d = Ocean.Data.Group.MemberFlags.OFFLINE; break;
+						case 2: d = Ocean.Data.Group.MemberFlags.FROZEN; break;
+						case 1073741824: d = Ocean.Data.Group.MemberFlags.RESERVED1; break;
+						case 536870912: d = Ocean.Data.Group.MemberFlags.RESERVED2; break;
 						default: b.ThrowEnumException(typeof(Ocean.Data.Group.MemberFlags), i); break;
 					}
 					a.flags = d;

@@ -513,27 +513,27 @@ namespace Ocean.Proto
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 switch (flags)
                 {
-                    case Ocean.Data.Group.MemberFlags.IsLeader:
+                    case Ocean.Data.Group.MemberFlags.MEMBER_NONE:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                             break;
                         }
-                    case Ocean.Data.Group.MemberFlags.Ready:
+                    case Ocean.Data.Group.MemberFlags.OFFLINE:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                             break;
                         }
-                    case Ocean.Data.Group.MemberFlags.Leave:
+                    case Ocean.Data.Group.MemberFlags.FROZEN:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                             break;
                         }
-                    case Ocean.Data.Group.MemberFlags.Offline:
+                    case Ocean.Data.Group.MemberFlags.RESERVED1:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32(1073741824, dest);
                             break;
                         }
-                    case Ocean.Data.Group.MemberFlags.InMatch:
+                    case Ocean.Data.Group.MemberFlags.RESERVED2:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32(536870912, dest);
                             break;
@@ -612,31 +612,31 @@ namespace Ocean.Proto
                             Ocean.Data.Group.MemberFlags flags = default(Ocean.Data.Group.MemberFlags);
                             if (num2 == 0)
                             {
-                                flags = Ocean.Data.Group.MemberFlags.IsLeader;
+                                flags = Ocean.Data.Group.MemberFlags.MEMBER_NONE;
                             }
                             else
                             {
                                 if (num2 == 1)
                                 {
-                                    flags = Ocean.Data.Group.MemberFlags.Ready;
+                                    flags = Ocean.Data.Group.MemberFlags.OFFLINE;
                                 }
                                 else
                                 {
                                     if (num2 == 2)
                                     {
-                                        flags = Ocean.Data.Group.MemberFlags.Leave;
+                                        flags = Ocean.Data.Group.MemberFlags.FROZEN;
                                     }
                                     else
                                     {
                                         if (num2 == 1073741824)
                                         {
-                                            flags = Ocean.Data.Group.MemberFlags.Offline;
+                                            flags = Ocean.Data.Group.MemberFlags.RESERVED1;
                                         }
                                         else
                                         {
                                             if (num2 == 536870912)
                                             {
-                                                flags = Ocean.Data.Group.MemberFlags.InMatch;
+                                                flags = Ocean.Data.Group.MemberFlags.RESERVED2;
                                             }
                                             else
                                             {

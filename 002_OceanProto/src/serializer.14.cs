@@ -618,15 +618,15 @@ namespace Ocean.Proto {
       global::Ocean.Data.Group.MatchStatus matchStatus = instance.match_status;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::Ocean.Data.Group.MatchStatus local = matchStatus;
-      if (local == global::Ocean.Data.Group.MatchStatus.Queued)
+      if (local == global::Ocean.Data.Group.MatchStatus.UNKNOWN)
       {
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       }
-      else if (local == global::Ocean.Data.Group.MatchStatus.Closed)
+      else if (local == global::Ocean.Data.Group.MatchStatus.MATCHED)
       {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       }
-      else if (local == global::Ocean.Data.Group.MatchStatus.Completed)
+      else if (local == global::Ocean.Data.Group.MatchStatus.UNMATCHED)
       {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
       }

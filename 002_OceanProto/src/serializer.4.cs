@@ -205,24 +205,24 @@ namespace Ocean.Proto
   }
   
   /// <summary>
-  /// Unlike the perk and projectile tables, None is an explicit member written as 0, so the wire
-  /// range is 0 to 4. For example, Rage writes 4 and None writes 0.
+  /// Unlike the perk and projectile tables, ENERGY is an explicit member written as 0, so the wire
+  /// range is 0 to 4. For example, CASH writes 4 and ENERGY writes 0.
   /// </summary>
   static void Write(ResourceType.Type instance,ProtoWriter writer){
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    if(instance == ResourceType.Type.None){
+    if(instance == ResourceType.Type.ENERGY){
       ProtoWriter.WriteInt32(0, writer);
     }
-    else if(instance == ResourceType.Type.Mana){
+    else if(instance == ResourceType.Type.MINERALS){
       ProtoWriter.WriteInt32(1, writer);
     }
-    else if(instance == ResourceType.Type.Energy){
+    else if(instance == ResourceType.Type.DEUTERIUM){
       ProtoWriter.WriteInt32(2, writer);
     }
-    else if(instance == ResourceType.Type.Focus){
+    else if(instance == ResourceType.Type.DARK_MATTER){
       ProtoWriter.WriteInt32(3, writer);
     }
-    else if(instance == ResourceType.Type.Rage){
+    else if(instance == ResourceType.Type.CASH){
       ProtoWriter.WriteInt32(4, writer);
     }
     else {
@@ -236,19 +236,19 @@ namespace Ocean.Proto
     // any negative number throws.
     int num = reader.ReadInt32();
     if(num == 0){
-      result = ResourceType.Type.None;
+      result = ResourceType.Type.ENERGY;
     }
     else if(num == 1){
-      result = ResourceType.Type.Mana;
+      result = ResourceType.Type.MINERALS;
     }
     else if(num == 2){
-      result = ResourceType.Type.Energy;
+      result = ResourceType.Type.DEUTERIUM;
     }
     else if(num == 3){
-      result = ResourceType.Type.Focus;
+      result = ResourceType.Type.DARK_MATTER;
     }
     else if(num == 4){
-      result = ResourceType.Type.Rage;
+      result = ResourceType.Type.CASH;
     }
     else {
       reader.ThrowEnumException(typeof (ResourceType.Type), num);
