@@ -69,9 +69,10 @@ public class ModelTests
         {
             var message = Filled(type);
             var bytes = Bytes(Model, message);
-            Assert.True(bytes.SequenceEqual(Bytes(attributes, message)), type.FullName);
+            var attributeBytes = Bytes(attributes, message);
+            Assert.True(bytes.SequenceEqual(attributeBytes), type.FullName);
             AssertSame(message, Read(attributes, bytes, type), type.FullName);
-            AssertSame(message, Read(Model, Bytes(attributes, message), type), type.FullName);
+            AssertSame(message, Read(Model, attributeBytes, type), type.FullName);
         }
         foreach (var type in Contracts.Where(t => t.IsEnum))
             foreach (var value in Enum.GetValues(type))
